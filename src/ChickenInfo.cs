@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class ChickenInfo : MonoBehaviour {
+    public SpriteRenderer sprite;
+    private static Sprite[] sprites;
+    // Use this for initialization
+    void Start () {
+        // Picks 0 to 46 because the int max is exclusive; CI4_dat must hold at least 47 sprites.
+        ChangeSprite (UnityEngine.Random.Range(0,47)) ;
+    }
+	
+	// Update is called once per frame
+	void Update () {
+        
+	}
+    public void ChangeSprite(int index)
+    {
+        if(sprites== null)
+        {
+            sprites = Resources.LoadAll<Sprite>("Chickens/AoChoang/CI4_dat");
+        }
+        sprite.sprite = sprites[index];
+
+    }
+}

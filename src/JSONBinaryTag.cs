@@ -1,0 +1,15 @@
+using System;
+
+public enum JSONBinaryTag
+{
+    /// <summary>
+    /// Values start at 1, so a default of 0 matches no tag.
+    /// </summary>
+    Array           = 1,
+    Class           = 2,
+    Value           = 3,
+    IntValue        = 4,
+    DoubleValue     = 5,
+    BoolValue       = 6,
+    FloatValue      = 7,
+}

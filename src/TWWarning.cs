@@ -1,0 +1,16 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing to TWBoard; Start only calls the base version.
+/// </summary>
+public class TWWarning : TWBoard {
+	// Use this for initialization
+	void Start () {
+        base.Start();
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		
+	}
+}

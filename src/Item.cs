@@ -1,13 +1,6 @@
 using UnityEngine;
 using System.Collections;
 
-public enum ItemType
-{
-	NONE = -1,
-	FRUIT = 0,
-	GOLD = 1,
-	SHIELD = 2,
-}
 public class Item : MonoBehaviour {
 	
 	public st_item ST_ITEM ;

@@ -67,7 +67,7 @@ public class TLevel : MonoBehaviour {
 	public void PreLoadResources(){
 		Waves waves = new Waves (GamePlay.ST_CHAPTER);
 		for (int i =0 ; i <  waves.WAVES.Count ; i ++){
-			st_waveinfo wi = st_waveinfoTable.getst_waveinfoByID(waves.WAVES[0].id);
+			st_waveinfo wi = st_waveinfoTable.getst_waveinfoByID(waves.WAVES[i].id);
 			Resources.Load(wi.prefap.ToString());
 		}
 

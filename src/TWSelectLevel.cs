@@ -43,7 +43,7 @@ public class TWSelectLevel : TWBoard
     /// </summary>
     public void OnClickNEWUI()
     {
-        Vector3 pos = TO.Pixel2OCanvas(NewUIPage.mouse_old);
+        Vector3 pos = TO.Pixel2OCanvas(NewUIPage2.mouse_old);
 
         pos = NewUIPage2.mouse_old;
         float dis = 9999999;
@@ -191,7 +191,7 @@ public class TWSelectLevel : TWBoard
         Waves waves = new Waves(GamePlay.ST_CHAPTER);
         for (int i = 0; i < waves.WAVES.Count; i++)
         {
-            st_waveinfo wi = st_waveinfoTable.getst_waveinfoByID(waves.WAVES[0].id);
+            st_waveinfo wi = st_waveinfoTable.getst_waveinfoByID(waves.WAVES[i].id);
             Resources.Load(wi.prefap.ToString());
         }
 

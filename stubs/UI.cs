@@ -1,0 +1,41 @@
+// Stand-in for Unity's UI (UnityEngine.UI): plain holders of the text, fill, colour and sprite
+// that the game sets, which the host's `show` prints. Not Unity's code.
+namespace UnityEngine
+{
+    public class Canvas : Behaviour { }
+    public class CanvasRenderer : Component { }
+}
+
+namespace UnityEngine.UI
+{
+    public class Graphic : Behaviour
+    {
+        public Color color = Color.white;
+        public RectTransform rectTransform { get { return transform as RectTransform; } }
+    }
+    public class Text : Graphic
+    {
+        public string text = "";
+    }
+    public class Image : Graphic
+    {
+        public Sprite sprite;
+        public float fillAmount = 1;
+    }
+    public class InputField : Behaviour
+    {
+        public string text = "";
+    }
+    public class ScrollRect : Behaviour
+    {
+        public Vector2 velocity;
+    }
+    public class GridLayoutGroup : Behaviour
+    {
+        public Vector2 spacing, cellSize;
+    }
+    public class CanvasScaler : Behaviour
+    {
+        public Vector2 referenceResolution = new Vector2(800, 600);
+    }
+}

@@ -112,6 +112,7 @@ static class Program
         foreach (Image i in g.GetComponents<Image>())
             state += " image fill=" + i.fillAmount.ToString("0.00") + (i.sprite != null ? " sprite=" + i.sprite.name : "") + " color=" + i.color;
         foreach (InputField f in g.GetComponents<InputField>()) state += " input=\"" + f.text + "\"";
+        if (!(g.transform is RectTransform)) state += " at " + g.transform.position;
         Console.WriteLine(new string(' ', depth * 2) + g.name + state);
         for (int i = 0; i < g.transform.childCount; i++) Show(g.transform.GetChild(i).gameObject, depth + 1);
     }

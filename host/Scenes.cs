@@ -32,6 +32,7 @@ static class Scenes
         {
             case "MainMenu": MainMenuScene(); break;
             case "UpgradePlane": UpgradePlaneScene(); break;
+            case "GamePlay": GamePlayScene(); break;
             default: Debug.LogError("Scene '" + scene + "' couldn't be loaded because it has not been added to the build settings"); break;
         }
     }
@@ -60,5 +61,52 @@ static class Scenes
         UpgradePlane u = Add<UpgradePlane>(UI("UpgradePlane", canvas));
         u.TEXT_DIAMOND = Label("TEXT_DIAMOND", u.gameObject);
         Add<AdmobAds>(u.gameObject);
+    }
+
+    /// <summary>A popup, hidden, with its panel waiting off screen for the slide-in.</summary>
+    static Image Popup(string name, GameObject canvas, out RectTransform panel)
+    {
+        Image popup = Picture(name, canvas);
+        popup.color = new Color(0, 0, 0, 0);
+        panel = (RectTransform)UI(name + "_panel", popup.gameObject, 0, 2000).transform;
+        popup.gameObject.SetActive(false);
+        return popup;
+    }
+
+    static void GamePlayScene()
+    {
+        Camera();
+        BoardManager();
+        GameObject canvas = UI("Canvas");
+        GamePlay gp = Add<GamePlay>(UI("GamePlay", canvas));
+        gp.popup_win = Popup("popup_win", canvas, out gp.popup_win_panel);
+        gp.popup_lose = Popup("popup_lose", canvas, out gp.popup_lose_panel);
+        gp.popup_Pause = Popup("popup_Pause", canvas, out gp.popup_Pause_panel);
+        gp.HEARTH_IMAGE = Picture("HEARTH_IMAGE", canvas);
+        gp.text_BOOM = Label("text_BOOM", canvas);
+        gp.text_LIFE_ = Label("text_LIFE_", canvas);
+        gp.text_SCORE = Label("text_SCORE", canvas);
+        gp.text_SHIELD = Label("text_SHIELD", canvas);
+        gp.image_PERCENT = Picture("image_PERCENT", canvas);
+        gp.finalwave_warning = (RectTransform)UI("finalwave_warning", canvas).transform;
+        Add<Animator>(gp.finalwave_warning.gameObject);
+        gp.last_bullet_object = UI("last_bullet_object", canvas);
+        gp.last_bullet_image = Picture("last_bullet_image", gp.last_bullet_object);
+        gp.last_bullet_object.SetActive(false);
+
+        Add<WaveManager>(Obj("WaveManager"));
+        Add<PLayerLifeManager>(Obj("PLayerLifeManager"));
+        Add<ItemManager>(Obj("ItemManager"));
+        Add<BulletManager>(Obj("BulletManager"));
+        Add<EffectManager>(Obj("EffectManager"));
+        GameObject sound = Obj("GameSoundEffect");
+        Add<AudioSource>(sound);
+        Add<AudioSource>(sound);
+        Add<GameSoundEffect>(sound);
+        Add<GameplayManager>(Obj("GameplayManager"));
+        Add<PlaneCopy>(Obj("PlaneCopy"));
+        BulletManagerBig big = Add<BulletManagerBig>(UI("BulletManagerBig", canvas));
+        big.BUTTON_BOOM = UI("ButtonBoom", big.gameObject);
+        big.BUTTON_SHIELD = UI("ButtonShield", big.gameObject);
     }
 }

@@ -45,7 +45,7 @@ public partial class st_bulletTable
     {
         for (int id = 0; id <= 126; id++)
         {
-            Add(id, "PlaneBullet", 100, 10, 0.2f, id % 4 == 3 ? 3 : 1, 10, 2, 0);
+            Add(id, "PlaneBullet", 1000, 10, 0.2f, id % 4 == 3 ? 3 : 1, 10, 2, 0);
         }
         for (int id = 10000; id <= 10005; id++)
         {

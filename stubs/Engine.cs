@@ -283,14 +283,10 @@ namespace UnityEngine
 
         static void CopyFields(Component from, Component to, Dictionary<Object, Object> map)
         {
-            bool engineType = from.GetType().Assembly == typeof(Object).Assembly;
             for (Type t = from.GetType(); t != null && t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component) && t != typeof(Transform); t = t.BaseType)
             {
-                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                {
-                    if (!engineType && !f.IsPublic) continue;
+                foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly))
                     f.SetValue(to, Map(f.GetValue(from), map));
-                }
             }
             if (from is Behaviour b) ((Behaviour)to).enabled = b.enabled;
             if (from is RectTransform r) ((RectTransform)to).sizeDelta = r.sizeDelta;

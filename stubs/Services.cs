@@ -162,3 +162,13 @@ namespace UnityEngine
         public HeaderAttribute(string header) { }
     }
 }
+
+namespace UnityEngine
+{
+    /// <summary>A web request that can be yielded; it is done the next frame. No network.</summary>
+    public class WWW : AsyncOperation
+    {
+        public string url;
+        public WWW(string url) { this.url = url; Debug.Log("WWW " + url); }
+    }
+}

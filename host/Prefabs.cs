@@ -1,5 +1,7 @@
 // The prefabs, registered at the Resources paths that the game loads, each with the components
 // and fields its code uses. Sounds and sprites with no art load as blank placeholders.
+using System;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 using static Make;
@@ -24,6 +26,15 @@ static class Prefabs
             return b.gameObject;
         });
         Resources.Register("TW/BXH", () => Add<BXH>(UI("BXH")).gameObject);
+        Resources.Register("TW/TWSelectLevel", SelectLevelBoard);
+        Resources.Register("TW/TWFreeGem", () =>
+        {
+            TWFreeGem b = Board<TWFreeGem>("TWFreeGem", false, false);
+            b.VALUE = new Text[10];
+            for (int i = 0; i < 10; i++) b.VALUE[i] = Label("VALUE" + i, b.gameObject, (100 * (i + 1)).ToString());
+            b.limited_buttons = new GameObject[0];
+            return b.gameObject;
+        });
         GamePlay();
     }
 
@@ -80,6 +91,17 @@ static class Prefabs
                 return g;
             });
         }
+        Type[] bosses = { typeof(NPC_Boss1), typeof(NPC_Boss2), typeof(NPC_Boss3), typeof(NPC_Boss4), typeof(NPC_Boss5), typeof(NPC_Boss6) };
+        for (int b = 1; b <= 6; b++)
+        {
+            int n = b;
+            Resources.Register("MapDataCrazy/" + (100 * n), () => BossWave(100 * n, bosses[n - 1]));
+        }
+        for (int i = 0; i <= 4; i++)
+        {
+            int n = i;
+            Resources.Register("Prefab/Wingplane/Wingplane" + n, () => Obj("Wingplane" + n));
+        }
         for (int w = 0; w <= 96; w++)
         {
             int id = CHICKS[w % CHICKS.Length];
@@ -96,5 +118,64 @@ static class Prefabs
                 return wave;
             });
         }
+    }
+
+    /// <summary>
+    /// The level board on a screen-space canvas, where a position is a screen pixel: three pages of
+    /// 20 buttons, 4 across and 5 down, the middle page (buttons 20 to 39) on screen.
+    /// </summary>
+    static GameObject SelectLevelBoard()
+    {
+        GameObject g = UI("TWSelectLevel");
+        TWSelectLevel board = Add<TWSelectLevel>(g);
+        board.TEXT_CHAPTER = Label("TEXT_CHAPTER", g);
+        board.ButtonLeft = UI("ButtonLeft", g);
+        board.ButtonRight = UI("ButtonRight", g);
+        NewUIPage2 pager = Add<NewUIPage2>(UI("NewUIPage2", g));
+        pager.Receiver = g;
+        pager.Functionname = "";
+        EventTrigger t = Add<EventTrigger>(pager.gameObject);
+        t.DOWN = "OnMoveDown";
+        t.UP = "OnMoveUp";
+        pager.IMAGE_SCROLL = Picture("IMAGE_SCROLL", pager.gameObject);
+        pager.IMAGE_SCROLL.transform.localPosition = new Vector3(Screen.width / 2, Screen.height / 2, 0);
+        pager.IMAGE_CONTENT = Picture("IMAGE_CONTENT", pager.IMAGE_SCROLL.gameObject);
+        pager.IMAGE_CONTENT.rectTransform.sizeDelta = new Vector2(3 * Screen.width, Screen.height);
+        Add<ScrollRect>(pager.IMAGE_SCROLL.gameObject).content = pager.IMAGE_CONTENT.rectTransform;
+        pager.GRID = Add<GridLayoutGroup>(pager.IMAGE_CONTENT.gameObject);
+        pager.GRID.cellSize = new Vector2(Screen.width, Screen.height);
+        pager.PAGES = new RectTransform[3];
+        board.BUTTONS = new TWSelectLevelButton[60];
+        for (int p = 0; p < 3; p++)
+        {
+            pager.PAGES[p] = (RectTransform)UI("page" + p, pager.IMAGE_CONTENT.gameObject, (p - 1) * Screen.width, 0).transform;
+            for (int i = 0; i < 20; i++)
+            {
+                TWSelectLevelButton b = Add<TWSelectLevelButton>(UI("mission" + (p * 20 + i), pager.PAGES[p].gameObject, -270 + 180 * (i % 4), 400 - 200 * (i / 4)));
+                b.g_arrow_active = UI("g_arrow_active", b.gameObject);
+                b.g_lock = UI("g_lock", b.gameObject);
+                b.g_stars = new GameObject[0];
+                b.TEXT = Label("TEXT", b.gameObject);
+                board.BUTTONS[p * 20 + i] = b;
+            }
+        }
+        return g;
+    }
+
+    /// <summary>A boss wave: the boss chicken with its NPC_Boss script, its Animator and the posN points it fires from.</summary>
+    static GameObject BossWave(int id, Type script)
+    {
+        GameObject wave = Obj("Wave");
+        GameObject c = Body("Boss", "Enemy", 1f);
+        c.transform.SetParent(wave.transform, false);
+        c.transform.localPosition = new Vector3(0, 3, 0);
+        Add<Chicken>(c).CHICK_ID = id;
+        Boss boss = (Boss)c.AddComponent(script);
+        foreach (FieldInfo f in script.GetFields())
+        {
+            if (f.FieldType == typeof(Animator)) f.SetValue(boss, Add<Animator>(c));
+            if (f.FieldType == typeof(Transform)) f.SetValue(boss, Obj(f.Name, c, 0, -0.5f).transform);
+        }
+        return wave;
     }
 }

@@ -69,10 +69,16 @@ static class Program
         }
     }
 
-    /// <summary>The newest active object of that name (a clone answers to its prefab's name too).</summary>
+    /// <summary>
+    /// The newest active object of that name (a clone answers to its prefab's name too); NAME:N is
+    /// the Nth (from 0) of them in the order they were made.
+    /// </summary>
     static GameObject Find(string name)
     {
-        return Engine.SceneObjects.LastOrDefault(g => g.activeInHierarchy && (g.name == name || g.name == name + "(Clone)"));
+        int n = -1, colon = name.LastIndexOf(':');
+        if (colon > 0) { n = int.Parse(name.Substring(colon + 1)); name = name.Substring(0, colon); }
+        GameObject[] all = Engine.SceneObjects.Where(g => g.activeInHierarchy && (g.name == name || g.name == name + "(Clone)")).ToArray();
+        return all.Length == 0 ? null : n < 0 ? all[all.Length - 1] : n < all.Length ? all[n] : null;
     }
 
     static void Click(string objectName, string method, string arg)

@@ -1,29 +1,17 @@
 // The scenes, built as the Unity project holds them: which objects, which components, which
 // public fields wired to what. Buttons are the methods that `click` calls on these objects.
-using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 using static Make;
 
 static class Scenes
 {
-    /// <summary>What the EventTriggers of the scene's drag areas do on a pointer down and up.</summary>
-    static List<KeyValuePair<GameObject, string[]>> pointerTargets = new List<KeyValuePair<GameObject, string[]>>();
-
+    /// <summary>A pointer down or up goes to the EventTriggers of the scene's drag areas.</summary>
     public static void Pointer(string what)
     {
-        foreach (var t in pointerTargets.ToArray())
-        {
-            if (t.Key == null || !t.Key.activeInHierarchy) continue;
-            if (what == "down") t.Key.SendMessage(t.Value[0], SendMessageOptions.DontRequireReceiver);
-            if (what == "up") t.Key.SendMessage(t.Value[1], SendMessageOptions.DontRequireReceiver);
-        }
-    }
-
-    public static void OnPointer(GameObject g, string down, string up)
-    {
-        pointerTargets.RemoveAll(t => t.Key == null);
-        pointerTargets.Add(new KeyValuePair<GameObject, string[]>(g, new[] { down, up }));
+        foreach (EventTrigger t in Engine.SceneObjects.SelectMany(g => g.GetComponents<EventTrigger>()).ToArray())
+            if (t.gameObject.activeInHierarchy) t.SendMessage(what == "down" ? t.DOWN : what == "up" ? t.UP : "", SendMessageOptions.DontRequireReceiver);
     }
 
     public static void Build(string scene)
@@ -33,6 +21,12 @@ static class Scenes
             case "MainMenu": MainMenuScene(); break;
             case "UpgradePlane": UpgradePlaneScene(); break;
             case "GamePlay": GamePlayScene(); break;
+            case "SeletPlane": SeletPlaneScene(); break;
+            case "Level": LevelScene(); break;
+            case "JoyStick_sample": JoyStickScene(); break;
+            case "TW_Test": Sample<TW_Test>(); break;
+            case "t": Sample<t>(); break;
+            case "Tlevelmanagexaple": Camera(); Add<Tlevelmanagexaple>(LevelGrid(UI("Canvas")).gameObject); break;
             default: Debug.LogError("Scene '" + scene + "' couldn't be loaded because it has not been added to the build settings"); break;
         }
     }
@@ -108,5 +102,66 @@ static class Scenes
         BulletManagerBig big = Add<BulletManagerBig>(UI("BulletManagerBig", canvas));
         big.BUTTON_BOOM = UI("ButtonBoom", big.gameObject);
         big.BUTTON_SHIELD = UI("ButtonShield", big.gameObject);
+    }
+
+    static void SeletPlaneScene()
+    {
+        Camera();
+        BoardManager();
+        Add<SelectPlane>(Obj("SelectPlane"));
+    }
+
+    static void LevelScene()
+    {
+        Camera();
+        BoardManager();
+        GameObject canvas = UI("Canvas");
+        Add<TLevel>(UI("TLevel", canvas));
+        LevelGrid(canvas);
+    }
+
+    /// <summary>The star grid: a TLevelManager with its canvas and the template button it copies.</summary>
+    static TLevelManager LevelGrid(GameObject canvas)
+    {
+        Add<Canvas>(canvas);
+        CanvasScaler scaler = Add<CanvasScaler>(canvas);
+        scaler.referenceResolution = new Vector2(720, 1280);
+        GameObject g = UI("TLevelManager", canvas);
+        g.SetActive(false);
+        TLevelManager m = Add<TLevelManager>(g);
+        m.CANVAS = canvas.GetComponent<Canvas>();
+        m.CANVASSCALER = scaler;
+        EventTrigger t = Add<EventTrigger>(g);
+        t.DOWN = "OnMoveDown";
+        t.UP = "OnMoveUp";
+        TLevelButton b = Add<TLevelButton>(UI("levelbutton", g));
+        b.STARS = new Image[3];
+        for (int i = 0; i < 3; i++) b.STARS[i] = Picture("star" + i, b.gameObject);
+        b.STARS[0].sprite = new Sprite { name = "star_on" };
+        b.STARS[2].sprite = new Sprite { name = "star_off" };
+        b.LABEL = Label("LABEL", b.gameObject);
+        b.LOCK = Picture("LOCK", b.gameObject);
+        m.levelbutton = b;
+        g.SetActive(true);
+        return m;
+    }
+
+    static void Sample<T>() where T : MonoBehaviour
+    {
+        Camera();
+        BoardManager();
+        Add<T>(Obj(typeof(T).Name));
+    }
+
+    /// <summary>The joystick at screen pixel 200, 200, and the three texts that show its output.</summary>
+    static void JoyStickScene()
+    {
+        Camera();
+        GameObject canvas = UI("Canvas");
+        JoyStick_sample j = Add<JoyStick_sample>(UI("JoyStick_sample", canvas));
+        j.t0 = Label("t0", canvas);
+        j.t1 = Label("t1", canvas);
+        j.t2 = Label("t2", canvas);
+        Add<TJoyStick>(UI("TJoyStick", canvas, 200, 200));
     }
 }

@@ -31,7 +31,7 @@ public class st_waveinfoTable
     }
     /// <summary>
     /// One row a wave: id, is_boss, sub_wave, sub_wave_interval, sub_wave_p. A boss wave brings
-    /// in wave 0 as its sub-wave every 12 s.
+    /// in wave 5 as its sub-wave every 12 s.
     /// </summary>
     public void load()
     {
@@ -41,7 +41,7 @@ public class st_waveinfoTable
         }
         for (int id = 100; id <= 600; id += 100)
         {
-            Add(id, 1, 0, 12, 1);
+            Add(id, 1, 5, 12, 1);
         }
     }
     void Add(int id, int is_boss, int sub_wave, int sub_wave_interval, float sub_wave_p)

@@ -78,12 +78,7 @@ namespace UnityEngine
             Time.time += Time.deltaTime;
             Time.realtimeSinceStartup += dt;
 
-            List<MonoBehaviour> all = new List<MonoBehaviour>();
-            foreach (GameObject g in objects.ToArray())
-                foreach (Component c in g.components.ToArray())
-                    if (c is MonoBehaviour mb && mb.awoken && Live(mb)) all.Add(mb);
-            foreach (MonoBehaviour mb in all)
-                if (!mb.started && Live(mb)) { mb.started = true; Call(mb, "Start"); }
+            List<MonoBehaviour> all = StartPending();
             foreach (MonoBehaviour mb in all)
                 if (Live(mb)) Call(mb, "Update");
 
@@ -98,11 +93,24 @@ namespace UnityEngine
             for (int i = delayed.Count - 1; i >= 0; i--)
                 if (Time.time >= delayed[i].Value) { destroyQueue.Add(delayed[i].Key); delayed.RemoveAt(i); }
 
+            StartPending();
             Triggers();
             Input.EndFrame();
             EndOfFrame();
             inFrame = false;
             if (pendingLevel != null) { string l = pendingLevel; pendingLevel = null; LoadLevelNow(l); }
+        }
+
+        /// <summary>Start, for the live scripts that have not had it, before their first Update or trigger.</summary>
+        static List<MonoBehaviour> StartPending()
+        {
+            List<MonoBehaviour> all = new List<MonoBehaviour>();
+            foreach (GameObject g in objects.ToArray())
+                foreach (Component c in g.components.ToArray())
+                    if (c is MonoBehaviour mb && mb.awoken && Live(mb)) all.Add(mb);
+            foreach (MonoBehaviour mb in all)
+                if (!mb.started && Live(mb)) { mb.started = true; Call(mb, "Start"); }
+            return all;
         }
 
         static void EndOfFrame()

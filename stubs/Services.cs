@@ -69,8 +69,11 @@ namespace UnityEngine
     /// <summary>Kept in a JSON file whose path is a setting, so values survive a restart.</summary>
     public static class PlayerPrefs
     {
-        public static string FilePath = "playerprefs.json";
+        static string filePath = "playerprefs.json";
         static Dictionary<string, string> values;
+
+        /// <summary>The file the values are kept in; setting it reads them from the new file.</summary>
+        public static string FilePath { get { return filePath; } set { filePath = value; values = null; } }
 
         static Dictionary<string, string> Values
         {

@@ -26,9 +26,22 @@ namespace UnityEngine.UI
     {
         public string text = "";
     }
-    public class ScrollRect : Behaviour
+    /// <summary>A horizontal drag moves content with the finger.</summary>
+    public class ScrollRect : MonoBehaviour
     {
         public Vector2 velocity;
+        public RectTransform content;
+        bool dragging;
+        Vector3 last;
+
+        void Update()
+        {
+            if (Input.GetMouseButtonDown(0)) { dragging = true; last = Input.mousePosition; }
+            if (Input.GetMouseButtonUp(0)) dragging = false;
+            if (!dragging || content == null) return;
+            content.localPosition += new Vector3(Input.mousePosition.x - last.x, 0, 0);
+            last = Input.mousePosition;
+        }
     }
     public class GridLayoutGroup : Behaviour
     {

@@ -35,6 +35,11 @@ static class Prefabs
             b.limited_buttons = new GameObject[0];
             return b.gameObject;
         });
+        Sheet("Chickens/MinhGa/Eggs", 1);
+        Sheet("Items/Spings", 9);
+        Sheet("Plane/Planes", 6);
+        Sheet("Chickens/AoChoang/CI4_dat", 47);
+        Sheet("Chickens/AoChoang/CI5_dat", 47);
         GamePlay();
     }
 
@@ -48,6 +53,14 @@ static class Prefabs
         if (yes) UI("ButtonYES", g);
         if (no) UI("ButtonNO", g);
         return b;
+    }
+
+    /// <summary>A blank placeholder sprite sheet of n sprites.</summary>
+    static void Sheet(string path, int n)
+    {
+        Sprite[] sprites = new Sprite[n];
+        for (int i = 0; i < n; i++) sprites[i] = new Sprite { name = path.Substring(path.LastIndexOf('/') + 1) + "_" + i };
+        Resources.RegisterSheet(path, sprites);
     }
 
     static GameObject Body(string name, string tag, float radius)
@@ -67,10 +80,32 @@ static class Prefabs
         for (int i = 0; i <= 5; i++)
         {
             int n = i;
-            Resources.Register("Prefab/Planes/Plane" + n, () => { GameObject g = Body("Plane" + n, "Player", 0.3f); Add<Plane>(g); return g; });
+            Resources.Register("Prefab/Planes/Plane" + n, () =>
+            {
+                GameObject g = Body("Plane" + n, "Player", 0.3f);
+                Add<Plane>(g);
+                ChangPlane look = Add<ChangPlane>(g);
+                look.sprite = g.GetComponent<SpriteRenderer>();
+                look.state = n;
+                return g;
+            });
         }
-        Resources.Register("Prefab/Bullets/Plane/PlaneBullet", () => { GameObject g = Body("PlaneBullet", "Bullet", 0.2f); Add<Bullet>(g); return g; });
-        Resources.Register("Prefab/Bullets/Chicken/Egg", () => { GameObject g = Body("Egg", "Bullet1", 0.1f); Add<Bullet>(g); return g; });
+        Resources.Register("Prefab/Bullets/Plane/PlaneBullet", () =>
+        {
+            GameObject g = Body("PlaneBullet", "Bullet", 0.2f);
+            Add<Bullet>(g);
+            ChangColorBulletParitcle look = Add<ChangColorBulletParitcle>(g);
+            look.sprite1 = Add<ParticleSystem>(g);
+            look.ColorBullet = 1;
+            return g;
+        });
+        Resources.Register("Prefab/Bullets/Chicken/Egg", () =>
+        {
+            GameObject g = Body("Egg", "Bullet1", 0.1f);
+            Add<Bullet>(g);
+            Add<ChangEggs>(g).sprite = g.GetComponent<SpriteRenderer>();
+            return g;
+        });
         Resources.Register("Special/Shield", () => Obj("Shield"));
         foreach (string e in new[] { "Explode01", "Explode02", "Explode03", "ExplodeBoss", "Fire_plane" })
         {
@@ -88,6 +123,14 @@ static class Prefabs
                 Item item = Add<Item>(g);
                 item.ItemTYPE = types[n];
                 item.VALUE = values[n];
+                if (n == 3) Add<ChangItem3>(g).sprite = g.GetComponent<SpriteRenderer>();
+                if (n == 4)
+                {
+                    ChangColorItem4 look = Add<ChangColorItem4>(g);
+                    look.sprite1 = Add<SpriteRenderer>(Obj("sprite1", g));
+                    look.sprite2 = Add<SpriteRenderer>(Obj("sprite2", g));
+                    look.ColorBullet = 3;
+                }
                 return g;
             });
         }
@@ -114,6 +157,8 @@ static class Prefabs
                     c.transform.SetParent(wave.transform, false);
                     c.transform.localPosition = new Vector3(-0.3f + 0.3f * k, k == 1 ? 3.5f : 3f, 0);
                     Add<Chicken>(c).CHICK_ID = id;
+                    if (id % 2 == 0) Add<ChickenInfo>(c).sprite = c.GetComponent<SpriteRenderer>();
+                    else Add<Chicken9Info>(c).sprite = c.GetComponent<SpriteRenderer>();
                 }
                 return wave;
             });

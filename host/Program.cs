@@ -118,7 +118,9 @@ static class Program
         foreach (Image i in g.GetComponents<Image>())
             state += " image fill=" + i.fillAmount.ToString("0.00") + (i.sprite != null ? " sprite=" + i.sprite.name : "") + " color=" + i.color;
         foreach (InputField f in g.GetComponents<InputField>()) state += " input=\"" + f.text + "\"";
-        if (!(g.transform is RectTransform)) state += " at " + g.transform.position;
+        foreach (SpriteRenderer r in g.GetComponents<SpriteRenderer>()) state += " sprite" + (r.sprite != null ? "=" + r.sprite.name : "") + " color=" + r.color;
+        foreach (Animator a in g.GetComponents<Animator>()) state += " animator=" + a.state + (a.GetInteger("VAN") != 0 ? " VAN=" + a.GetInteger("VAN") : "");
+        state += " at " + g.transform.position;
         Console.WriteLine(new string(' ', depth * 2) + g.name + state);
         for (int i = 0; i < g.transform.childCount; i++) Show(g.transform.GetChild(i).gameObject, depth + 1);
     }

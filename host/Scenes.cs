@@ -98,7 +98,7 @@ static class Scenes
         Add<AudioSource>(sound);
         Add<GameSoundEffect>(sound);
         Add<GameplayManager>(Obj("GameplayManager"));
-        Add<PlaneCopy>(Obj("PlaneCopy"));
+        Obj("Fire_plane", Add<PlaneCopy>(Obj("PlaneCopy")).gameObject);
         BulletManagerBig big = Add<BulletManagerBig>(UI("BulletManagerBig", canvas));
         big.BUTTON_BOOM = UI("ButtonBoom", big.gameObject);
         big.BUTTON_SHIELD = UI("ButtonShield", big.gameObject);
@@ -109,6 +109,10 @@ static class Scenes
         Camera();
         BoardManager();
         Add<SelectPlane>(Obj("SelectPlane"));
+        GameObject preview = Obj("Preview");
+        Obj("Plane", preview, 0, -3);
+        GameObject bullet = Obj("bullet", preview, 0, -2.5f);
+        Add<BulletController>(bullet).bullet = Add<SpriteRenderer>(bullet);
     }
 
     static void LevelScene()

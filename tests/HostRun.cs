@@ -1,10 +1,21 @@
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Text.Json;
+using UnityEngine;
 
 /// <summary>Runs the host as its own process on a script, with its own PlayerPrefs file.</summary>
 class HostRun
 {
     public string Prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Path.GetRandomFileName() + ".json");
+    /// <summary>The frame step in seconds, where a test needs other than the host's 1/30.</summary>
+    public string Step;
+
+    /// <summary>The script's commands are separated by "; ". The output, a part a command.</summary>
+    public string[] Steps(string script)
+    {
+        return ("\n" + Run(script)).Split("\n> ");
+    }
 
     public string Run(string script)
     {
@@ -15,11 +26,44 @@ class HostRun
             UseShellExecute = false,
         };
         p.Environment["GAME_PREFS"] = Prefs;
+        if (Step != null) p.Environment["GAME_STEP"] = Step;
         using Process proc = Process.Start(p);
         proc.StandardInput.Write(script.Replace("; ", "\n") + "\n");
         proc.StandardInput.Close();
         string output = proc.StandardOutput.ReadToEnd();
         proc.WaitForExit();
         return output;
+    }
+
+    /// <summary>A saved value, as the game's own classes store it, before the host starts.</summary>
+    public HostRun Save(string key, int value)
+    {
+        lock (typeof(HostRun))
+        {
+            PlayerPrefs.FilePath = Prefs;
+            new SuperInt(0, key).SetAndSave(value);
+        }
+        return this;
+    }
+
+    /// <summary>The saved mission (zero-based), stored encrypted as UserInfo.MISSION keeps it.</summary>
+    public HostRun Mission(int value)
+    {
+        lock (typeof(HostRun))
+        {
+            PlayerPrefs.FilePath = Prefs;
+            new SuperIntEncryption(0, "saddff").PlusAndSave(value);
+        }
+        return this;
+    }
+
+    public Dictionary<string, string> Saved()
+    {
+        return JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Prefs));
+    }
+
+    public static int Count(string text, string part)
+    {
+        return text.Split(part).Length - 1;
     }
 }

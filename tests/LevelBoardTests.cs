@@ -1,0 +1,59 @@
+using Xunit;
+
+/// <summary>
+/// The level board: three pages of 20 buttons on a screen-space canvas, 4 across and 5 down; the
+/// page on screen (buttons 20 to 39) starts at pixel 90, 1040, with steps of 180 across and 200 down.
+/// </summary>
+public class LevelBoardTests
+{
+    [Fact]
+    public void PlayOpensChapter1AndPagesTurnButNeverBeforeIt()
+    {
+        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; click NewUIPage2 ClickNextPage; wait 1; show; mouse down 500 600; mouse move 200 600; mouse up 200 600; wait 1; show; click NewUIPage2 CkickPrevousPage; wait 1; mouse down 200 600; mouse move 500 600; mouse up 500 600; wait 1; show; click NewUIPage2 CkickPrevousPage; wait 1; show");
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[4]);
+        Assert.Contains("mission20 at (90.0, 1040.0, 0.0)\n            g_arrow_active", s[4]);
+        Assert.Contains("mission21 at (270.0, 1040.0, 0.0)\n            g_lock", s[4]);
+        Assert.DoesNotContain("ButtonLeft", s[4]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 2\"", s[7]);
+        Assert.Contains("ButtonLeft", s[7]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 3\"", s[12]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[19]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[22]);
+    }
+
+    [Fact]
+    public void ALockedMissionWarnsAndAnOpenOneStartsItsChapter()
+    {
+        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 270 1040; mouse up 270 1040; wait 0.1; show; mouse down 90 1040; mouse up 90 1040; wait 0.1; show; load GamePlay; wait 1");
+        Assert.Contains("content text=\"You cannot play the locked mission!\"", s[7]);
+        Assert.Contains("TWLoading(Clone)", s[11]);
+        Assert.Contains("SelectPlane", s[11]);
+        Assert.Contains("AudioSource.Play bgMusic_level_1", s[13]);
+    }
+
+    [Fact]
+    public void ASavedMission25OpensChapter2WithMission26Arrowed()
+    {
+        string[] s = new HostRun().Mission(25).Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; mouse down 90 840; mouse up 90 840; load GamePlay; wait 1");
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 2\"", s[4]);
+        Assert.Contains("mission25 at (270.0, 840.0, 0.0)\n            g_arrow_active", s[4]);
+        Assert.Contains("mission24 at (90.0, 840.0, 0.0)\n            TEXT text=\"25\"", s[4]);
+        Assert.Contains("mission20 at (90.0, 1040.0, 0.0)\n            TEXT text=\"21\"", s[4]);
+        Assert.Contains("mission26 at (450.0, 840.0, 0.0)\n            g_lock", s[4]);
+        Assert.Contains("24", s[6]);
+        Assert.Contains("AudioSource.Play bgMusic_level_25", s[8]);
+    }
+
+    [Fact]
+    public void TheLevelScreenButtons()
+    {
+        HostRun host = new HostRun();
+        string[] s = host.Steps("wait 0.1; load Level; wait 0.1; click TLevel ONClickRate; click TLevel OnClickBack; show; click MainMenu OnClickPlay; wait 0.1; mouse down 90 1040; mouse up 90 1040; load Level; click TLevel OnClick; show; load Level; wait 0.1; key Escape; show");
+        Assert.Contains("OpenURL " + TI.URL_RATE, s[4]);
+        Assert.Equal("1", host.Saved()["dfcxz"]);
+        Assert.Contains("MainMenu", s[6]);
+        Assert.Contains("TWLoading(Clone)", s[13]);
+        Assert.Contains("SelectPlane", s[13]);
+        Assert.Contains("text_name", s[17]);
+    }
+}

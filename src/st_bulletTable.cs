@@ -39,7 +39,7 @@ public partial class st_bulletTable
     /// One row a bullet: id, prefap, dame, move_speed, interval, num_bullet, angle, time_out,
     /// is_folow. The plane's bullets (the gun levels' 0 to 126) fly fast and often, the wingmen's
     /// (10000 to 10005) home in on a chicken, the chickens' eggs (5000 to 5089) fall slowly, and
-    /// the bosses' (1000 to 1103) come in fans of five. No sound, no effect, no sub-bullet.
+    /// the bosses' (1000 to 1103) come in fans of four. No sound, no effect, no sub-bullet.
     /// </summary>
     public void load()
     {
@@ -57,7 +57,7 @@ public partial class st_bulletTable
         }
         for (int id = 1000; id <= 1103; id++)
         {
-            Add(id, "Egg", 10, 3, 1.5f, 5, 0, 5, 0);
+            Add(id, "Egg", 10, 3, 1.5f, 4, 0, 5, 0);
         }
     }
     void Add(int id, string prefap, int dame, float move_speed, float interval, int num_bullet, int angle, float time_out, float is_folow)

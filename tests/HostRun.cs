@@ -17,6 +17,12 @@ class HostRun
         return ("\n" + Run(script)).Split("\n> ");
     }
 
+    /// <summary>The output cut at each show: [k] starts with what the k-th show printed.</summary>
+    public string[] Shows(string script)
+    {
+        return Run(script).Split("> show\n");
+    }
+
     public string Run(string script)
     {
         ProcessStartInfo p = new ProcessStartInfo("dotnet", Path.Combine(System.AppContext.BaseDirectory, "host.dll"))

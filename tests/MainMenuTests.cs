@@ -29,10 +29,12 @@ public class MainMenuTests
         string o = host.Run("wait 1; click MainMenu OnClickBXH; type input Ann; click TWWarningInput ClickYES; wait 0.1; show");
         Assert.DoesNotContain("BXH(Clone)", o);
         Assert.DoesNotContain("TWWarningInput", o.Split("ClickYES")[1]);
-        o = host.Run("wait 0.1; show; click MainMenu OnClickBXH; show");
-        Assert.Contains("text_name text=\"Hello! Ann\"", o);
-        Assert.Contains("BXH(Clone)", o);
-        Assert.DoesNotContain("TWWarningInput", o);
+        string[] s = host.Shows("wait 0.1; show; click MainMenu OnClickBXH; show; click BXH OnClickBack; wait 0.1; show");
+        Assert.Contains("text_name text=\"Hello! Ann\"", s[1]);
+        Assert.Contains("BXH(Clone)", s[2]);
+        Assert.DoesNotContain("TWWarningInput", s[2]);
+        Assert.Contains("TLevelManager", s[3]);
+        Assert.DoesNotContain("BXH(Clone)", s[3]);
     }
 
     [Fact]

@@ -14,7 +14,7 @@ public class SoundTheme : MonoBehaviour {
         {
             GameObject g = new GameObject("SoundTheme");
             g.AddComponent<AudioSource>();
-            I = g.AddComponent<SoundTheme>();
+            g.AddComponent<SoundTheme>();
             DontDestroyOnLoad(g);
         }
         return I;
@@ -22,6 +22,7 @@ public class SoundTheme : MonoBehaviour {
 
     void Awake()
     {
+        I = this;
         audio = GetComponent<AudioSource>();
         audio.loop = true;
     }

@@ -225,7 +225,7 @@ namespace UnityEngine
                     Vector3 d = a.transform.position - b.transform.position;
                     float r = a.radius * Mathf.Abs(a.transform.lossyScale.x) + b.radius * Mathf.Abs(b.transform.lossyScale.x);
                     if (d.x * d.x + d.y * d.y > r * r) continue;
-                    long key = ((long)a.id << 32) | (uint)b.id;
+                    long key = ((long)Math.Min(a.id, b.id) << 32) | (uint)Math.Max(a.id, b.id);
                     now.Add(key);
                     if (touching.Contains(key)) continue;
                     Send(a, b);

@@ -172,6 +172,6 @@ namespace UnityEngine
     public class WWW : AsyncOperation
     {
         public string url;
-        public WWW(string url) { this.url = url; Debug.Log("WWW " + url); }
+        public WWW(string url) { this.url = url; }
     }
 }

@@ -10,7 +10,7 @@ static class Prefabs
 {
     public static void Register()
     {
-        Resources.RegisterBlank("fx/", p => new AudioClip { name = p.Substring(3) });
+        Resources.RegisterBlank("fx/", p => new AudioClip { name = p.Substring(p.LastIndexOf('/') + 1) });
         Resources.Register("TW/TWWarning", () => Board<TWWarning>("TWWarning", true, false).gameObject);
         Resources.Register("TW/TWWarningYN", () => Board<TWWarningYN>("TWWarningYN", true, true).gameObject);
         Resources.Register("TW/TWWarningInput", () =>

@@ -297,7 +297,6 @@ namespace UnityEngine
                     f.SetValue(to, Map(f.GetValue(from), map));
             }
             if (from is Behaviour b) ((Behaviour)to).enabled = b.enabled;
-            if (from is RectTransform r) ((RectTransform)to).sizeDelta = r.sizeDelta;
         }
 
         static object Map(object v, Dictionary<Object, Object> map)

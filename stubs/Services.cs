@@ -125,10 +125,7 @@ namespace UnityEngine
         }
         public static T Load<T>(string path) where T : Object
         {
-            T t = Load(path) as T;
-            if (t == null && typeof(T) == typeof(AudioClip)) t = new AudioClip { name = Path.GetFileName(path) } as T;
-            if (t == null && typeof(T) == typeof(Sprite)) t = new Sprite { name = Path.GetFileName(path) } as T;
-            return t;
+            return Load(path) as T;
         }
         public static T[] LoadAll<T>(string path) where T : Object
         {

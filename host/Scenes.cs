@@ -93,10 +93,7 @@ static class Scenes
         Add<ItemManager>(Obj("ItemManager"));
         Add<BulletManager>(Obj("BulletManager"));
         Add<EffectManager>(Obj("EffectManager"));
-        GameObject sound = Obj("GameSoundEffect");
-        Add<AudioSource>(sound);
-        Add<AudioSource>(sound);
-        Add<GameSoundEffect>(sound);
+        SoundEffect();
         Add<GameplayManager>(Obj("GameplayManager"));
         Obj("Fire_plane", Add<PlaneCopy>(Obj("PlaneCopy")).gameObject);
         BulletManagerBig big = Add<BulletManagerBig>(UI("BulletManagerBig", canvas));
@@ -104,10 +101,22 @@ static class Scenes
         big.BUTTON_SHIELD = UI("ButtonShield", big.gameObject);
     }
 
+    /// <summary>The effects' player, with a second AudioSource for the music.</summary>
+    static void SoundEffect()
+    {
+        GameObject sound = Obj("GameSoundEffect");
+        Add<AudioSource>(sound);
+        Add<AudioSource>(sound);
+        Add<GameSoundEffect>(sound);
+    }
+
+    /// <summary>SelectPlane shows the chosen plane firing, through the BulletManager.</summary>
     static void SeletPlaneScene()
     {
         Camera();
         BoardManager();
+        Add<BulletManager>(Obj("BulletManager"));
+        SoundEffect();
         Add<SelectPlane>(Obj("SelectPlane"));
         GameObject preview = Obj("Preview");
         Obj("Plane", preview, 0, -3);

@@ -4,7 +4,8 @@ using System.Collections;
 /// <summary>
 /// A flying bullet: moves at move_speed along DIRECTION and is gone after time_out. The plane's
 /// bullets (IS_PLAYER) hit chickens; the chickens' bullets, tagged "Bullet1", hit the plane. A
-/// homing one (is_folow) turns toward a chicken from WaveManager.I.FindRandomEnemy().
+/// homing one (is_folow) turns toward a chicken from WaveManager.I.FindRandomEnemy(); with no waves
+/// (the plane-select preview) it flies straight.
 /// </summary>
 public class Bullet : MonoBehaviour
 {
@@ -35,7 +36,7 @@ public class Bullet : MonoBehaviour
     {
         if (ST_BULLET.is_folow == 1)
         {
-            if (target == null)
+            if (target == null && WaveManager.I != null)
             {
                 target = WaveManager.I.FindRandomEnemy();
             }

@@ -37,7 +37,8 @@ public class Chicken : MonoBehaviour
 
     /// <summary>
     /// Fires each loaded bullet's num_bullet shots, spread evenly from start_rad to end_rad
-    /// (radians), from the given point; waits the bullet's interval, and repeats.
+    /// (radians), from the given point; over a full turn, span / n apart, so none overlap. Waits the
+    /// bullet's interval, and repeats.
     /// </summary>
     public IEnumerator autoshot(BulletLoadedInfos bulletinfo, float start_rad, float end_rad, Transform from)
     {
@@ -51,9 +52,10 @@ public class Chicken : MonoBehaviour
                 }
                 GameSoundEffect.I.PlayEffect(loaded.MY_BULET.fx_shoot, 0);
                 int n = loaded.MY_BULET.num_bullet;
+                int parts = Mathf.Abs(end_rad - start_rad) >= 2 * Mathf.PI - 0.001f ? n : n - 1;
                 for (int i = 0; i < n; i++)
                 {
-                    float rad = n == 1 ? (start_rad + end_rad) / 2 : start_rad + (end_rad - start_rad) * i / (n - 1);
+                    float rad = n == 1 ? (start_rad + end_rad) / 2 : start_rad + (end_rad - start_rad) * i / parts;
                     BulletManager.I.AddBullet(from.position, new Vector3(Mathf.Cos(rad), Mathf.Sin(rad), 0), Vector3.zero, 0, false, loaded.MY_BULET, null, loaded.my_bullet_object, false, 1);
                 }
             }

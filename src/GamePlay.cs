@@ -76,6 +76,7 @@ public class GamePlay : MonoBehaviour {
 		}
 		public void OnClickEndGameOK()
 		{
+			Time.timeScale = 1;
 			Application.LoadLevel ("MainMenu");
 		}
 
@@ -158,7 +159,7 @@ public class GamePlay : MonoBehaviour {
 		}
 		public void ResetData()
 		{
-			text_LIFE_.text = "0";
+			text_LIFE_.text = PLayerLifeManager.MANG.Get().ToString();
 			text_BOOM.text = PLayerLifeManager.BOOM.Get().ToString();
 			text_SCORE.text = PlayerInfo.COIN.Get().ToString();
 			text_SHIELD.text = PLayerLifeManager.SHIELD.Get().ToString();

@@ -61,6 +61,7 @@ public class PLayerLifeManager : MonoBehaviour
         if (MANG.Get() > 0)
         {
             MANG.PlusAndSave(-1);
+            GamePlay.I.text_LIFE_.text = MANG.Get().ToString();
             SwitchLifeTo(CURRENT_LIFE_INDEX);
         }
         else

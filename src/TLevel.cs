@@ -65,6 +65,9 @@ public class TLevel : MonoBehaviour {
 	}
 
 	public void PreLoadResources(){
+		if (GamePlay.ST_CHAPTER == null){
+			return;
+		}
 		Waves waves = new Waves (GamePlay.ST_CHAPTER);
 		for (int i =0 ; i <  waves.WAVES.Count ; i ++){
 			st_waveinfo wi = st_waveinfoTable.getst_waveinfoByID(waves.WAVES[i].id);

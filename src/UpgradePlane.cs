@@ -2,7 +2,8 @@ using UnityEngine;
 using UnityEngine.UI;
 
 /// <summary>
-/// The upgrade scene's script: shows the coins.
+/// The upgrade scene's script: shows the coins as they are paid, and its buttons: the rewarded
+/// video, the free-gem board and back to the menu (Escape too).
 /// </summary>
 public class UpgradePlane : MonoBehaviour {
     public static UpgradePlane I;
@@ -13,7 +14,26 @@ public class UpgradePlane : MonoBehaviour {
         I = this;
     }
 
-	void Start () {
+	void Update () {
         TEXT_DIAMOND.text = PlayerInfo.COIN.Get().ToString();
+        if (Input.GetKeyDown(KeyCode.Escape))
+        {
+            OnClickBack();
+        }
 	}
+
+    public void OnClickVideo()
+    {
+        AdmobAds.showRewardVideoAds();
+    }
+
+    public void OnClickFreeGem()
+    {
+        TW.AddTWStatic("TWFreeGem");
+    }
+
+    public void OnClickBack()
+    {
+        Application.LoadLevel("MainMenu");
+    }
 }

@@ -37,15 +37,16 @@ public partial class st_bulletTable
 
     /// <summary>
     /// One row a bullet: id, prefap, dame, move_speed, interval, num_bullet, angle, time_out,
-    /// is_folow. The plane's bullets (the gun levels' 0 to 126) fly fast and often, the wingmen's
-    /// (10000 to 10005) home in on a chicken, the chickens' eggs (5000 to 5089) fall slowly, and
-    /// the bosses' (1000 to 1103) come in fans of four. No sound, no effect, no sub-bullet.
+    /// is_folow. The plane's bullets (the gun levels' 0 to 126) fly fast and often, one shot a row
+    /// (a higher gun level lists more rows), the wingmen's (10000 to 10005) home in on a chicken,
+    /// the chickens' eggs (5000 to 5089) fall slowly, and the bosses' (1000 to 1103) come in fans
+    /// of four. No sound, no effect, no sub-bullet.
     /// </summary>
     public void load()
     {
         for (int id = 0; id <= 126; id++)
         {
-            Add(id, "PlaneBullet", 1000, 10, 0.2f, id % 4 == 3 ? 3 : 1, 10, 2, 0);
+            Add(id, "PlaneBullet", 100, 10, 0.2f, 1, 10, 2, 0);
         }
         for (int id = 10000; id <= 10005; id++)
         {

@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class BossTests
@@ -5,8 +6,9 @@ public class BossTests
     [Fact]
     public void TheFirstBossFiresItsPatternsTurnsAtHalfHealthAndItsDeathEndsTheLevel()
     {
-        // Chapter 5 ends with boss wave 100; with five lives the plane reaches it at about 54 s.
-        string[] s = new HostRun().Mission(4).Save("cxdfd", 5).Shows("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 90 840; mouse up 90 840; load GamePlay; wait 58; show; click Boss StopBan2; click Boss Ban1; wait 0.1; click Boss Ban1; wait 1.4; show; click Boss StopBan1; wait 2; show; wait 20; show; wait 40; show");
+        // Chapter 5 ends with boss wave 100; an upgraded plane with five lives reaches it at about
+        // 89 s, brings it to half health at about 149 s and down at about 209 s.
+        string[] s = new HostRun().Mission(4).Upgraded().Save("cxdfd", 5).Shows(HostRun.Play(4) + "; wait 92; show; click Boss StopBan2; click Boss Ban1; wait 0.1; click Boss Ban1; wait 1.4; show; click Boss StopBan1; wait 2; show; wait 60; show; wait 70; show");
         Assert.Contains("    Boss sprite", s[1]);
         Assert.DoesNotContain("VAN=1", s[1]);
         Assert.Contains("Chicken sprite", s[1]);
@@ -18,5 +20,15 @@ public class BossTests
         Assert.Contains("VAN=1", s[4]);
         Assert.DoesNotContain("    Boss sprite", s[5]);
         Assert.Contains("popup_win", s[5]);
+    }
+
+    [Fact]
+    public void AFullTurnPatternFiresItsEggsInDistinctDirections()
+    {
+        // Chapter 10 ends with boss wave 200 (NPC_Boss2), reached at about 144 s. Ban3 spans a full turn.
+        string[] s = new HostRun().Mission(9).Upgraded().Save("cxdfd", 5).Shows(HostRun.Play(9) + "; wait 146; click Boss Ban3; wait 0.5; show");
+        string[] eggs = s[1].Split('\n').Where(l => l.Contains("  Egg(Clone)")).ToArray();
+        Assert.Equal(4, eggs.Length);
+        Assert.Equal(4, eggs.Distinct().Count());
     }
 }

@@ -6,8 +6,8 @@ public class GamePlayTests
     [Fact]
     public void Chapter1IsPlayedThroughAndWon()
     {
-        HostRun host = new HostRun();
-        string[] s = host.Shows("wait 0.1; load GamePlay; wait 0.5; show; wait 0.5; show; wait 119; show");
+        HostRun host = new HostRun().Upgraded().Save("cxdfd", 5);
+        string[] s = host.Shows(HostRun.Play() + "; wait 0.5; show; wait 0.5; show; wait 119; show");
         Assert.Contains("AudioSource.Play bgMusic_level_1", s[0]);
         Assert.DoesNotContain("Plane0(Clone)", s[1]);
         Assert.Contains("Plane0(Clone)", s[2]);
@@ -26,18 +26,18 @@ public class GamePlayTests
     public void AReplayedLevelAdvancesNothingAndTheEndButtonsLeadOn()
     {
         HostRun host = new HostRun().Mission(1);
-        string[] s = host.Shows("wait 0.1; load GamePlay; click GamePlay Win; wait 4; click GamePlay OnClickContinue; wait 0.1; show; click GamePlay OnClickUpgrade; wait 0.1; show; load GamePlay; click GamePlay OnClickReplay; wait 0.1; show");
-        Assert.Contains("TWSelectLevel(Clone)", s[1]);
-        Assert.Contains("UpgradePlane", s[2]);
-        Assert.Contains("AudioSource.Play bgMusic_level_1", s[2]);
-        Assert.Contains("GamePlay", s[3]);
+        string[] s = host.Shows(HostRun.Play() + "; click GamePlay Win; wait 4; click GamePlay OnClickReplay; wait 0.1; show; click GamePlay OnClickContinue; wait 0.1; show; click GamePlay OnClickUpgrade; wait 0.1; show");
+        Assert.Contains("GamePlay", s[1]);
+        Assert.Equal(2, HostRun.Count(s[0] + s[1], "AudioSource.Play bgMusic_level_1"));
+        Assert.Contains("TWSelectLevel(Clone)", s[2]);
+        Assert.Contains("UpgradePlane", s[3]);
         Assert.Contains("TEXT_Level text=\"Level 2\"", host.Run("wait 0.1; show"));
     }
 
     [Fact]
     public void ThePlaneDyingWithNoLifeLeftLoses()
     {
-        string[] s = new HostRun().Shows("wait 0.1; load GamePlay; wait 6; click Plane0 Hited 1000; wait 4; show");
+        string[] s = new HostRun().Shows(HostRun.Play() + "; wait 6; click Plane0 Hited 1000; wait 4; show");
         Assert.Contains("MISSION FAIL1", s[0]);
         Assert.Contains("popup_lose image", s[1]);
         Assert.DoesNotContain("Plane0(Clone)", s[1]);

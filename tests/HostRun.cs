@@ -68,6 +68,22 @@ class HostRun
         return JsonSerializer.Deserialize<Dictionary<string, string>>(File.ReadAllText(Prefs));
     }
 
+    /// <summary>
+    /// From the menu through the level board's tap on the mission (zero-based, on the first page)
+    /// and the plane-select play button, into the level.
+    /// </summary>
+    public static string Play(int mission = 0)
+    {
+        string at = (90 + 180 * (mission % 4)) + " " + (1040 - 200 * (mission / 4));
+        return "wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down " + at + "; mouse up " + at + "; click SelectPlane OnClickPlay";
+    }
+
+    /// <summary>Plane 0's armour, damage and starting gun upgraded to the top, as a player earns them.</summary>
+    public HostRun Upgraded()
+    {
+        return Save("u0_0", 5).Save("u0_1", 5).Save("u0_5", 5);
+    }
+
     public static int Count(string text, string part)
     {
         return text.Split(part).Length - 1;

@@ -24,7 +24,7 @@ public class LevelBoardTests
     [Fact]
     public void ALockedMissionWarnsAndAnOpenOneStartsItsChapter()
     {
-        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 270 1040; mouse up 270 1040; wait 0.1; show; mouse down 90 1040; mouse up 90 1040; wait 0.1; show; load GamePlay; wait 1");
+        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 270 1040; mouse up 270 1040; wait 0.1; show; mouse down 90 1040; mouse up 90 1040; wait 0.1; show; click SelectPlane OnClickPlay; wait 1");
         Assert.Contains("content text=\"You cannot play the locked mission!\"", s[7]);
         Assert.Contains("TWLoading(Clone)", s[11]);
         Assert.Contains("SelectPlane", s[11]);
@@ -34,7 +34,7 @@ public class LevelBoardTests
     [Fact]
     public void ASavedMission25OpensChapter2WithMission26Arrowed()
     {
-        string[] s = new HostRun().Mission(25).Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; mouse down 90 840; mouse up 90 840; load GamePlay; wait 1");
+        string[] s = new HostRun().Mission(25).Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; mouse down 90 840; mouse up 90 840; click SelectPlane OnClickPlay; wait 1");
         Assert.Contains("TEXT_CHAPTER text=\"Chapter 2\"", s[4]);
         Assert.Contains("mission25 at (270.0, 840.0, 0.0)\n            g_arrow_active", s[4]);
         Assert.Contains("mission24 at (90.0, 840.0, 0.0)\n            TEXT text=\"25\"", s[4]);
@@ -45,15 +45,20 @@ public class LevelBoardTests
     }
 
     [Fact]
-    public void TheLevelScreenButtons()
+    public void TheLevelScreenButtonsAndItsPlayBeforeAnyChapterWasChosen()
     {
+        // The Level screen is reached through the leaderboard's back button, on a fresh start.
         HostRun host = new HostRun();
-        string[] s = host.Steps("wait 0.1; load Level; wait 0.1; click TLevel ONClickRate; click TLevel OnClickBack; show; click MainMenu OnClickPlay; wait 0.1; mouse down 90 1040; mouse up 90 1040; load Level; click TLevel OnClick; show; load Level; wait 0.1; key Escape; show");
-        Assert.Contains("OpenURL " + TI.URL_RATE, s[4]);
+        const string level = "click MainMenu OnClickBXH; click BXH OnClickBack; wait 0.1";
+        string o = host.Run("wait 0.1; click MainMenu OnClickBXH; type input Ann; click TWWarningInput ClickYES; " + level + "; click TLevel ONClickRate; click TLevel OnClickBack; wait 0.1; show; " + level + "; click TLevel OnClick; wait 0.1; show; click SelectPlane OnClickPlay; wait 1; click GamePlay OnCLickMainMenu; wait 0.1; " + level + "; key Escape; show");
+        string[] s = o.Split("> show\n");
+        Assert.Contains("OpenURL " + TI.URL_RATE, s[0]);
         Assert.Equal("1", host.Saved()["dfcxz"]);
-        Assert.Contains("MainMenu", s[6]);
-        Assert.Contains("TWLoading(Clone)", s[13]);
-        Assert.Contains("SelectPlane", s[13]);
-        Assert.Contains("text_name", s[17]);
+        Assert.Contains("MainMenu", s[1]);
+        Assert.Contains("TWLoading(Clone)", s[2]);
+        Assert.Contains("SelectPlane", s[2]);
+        Assert.Contains("AudioSource.Play bgMusic_level_1", s[2]);
+        Assert.Contains("text_name", s[3]);
+        Assert.DoesNotContain("ERROR", o);
     }
 }

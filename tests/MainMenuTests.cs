@@ -23,9 +23,12 @@ public class MainMenuTests
     }
 
     [Fact]
-    public void LeaderboardAsksForANameFirstThenOpens()
+    public void LeaderboardAsksForANameFirstRefusesAnEmptyOneThenOpens()
     {
         HostRun host = new HostRun();
+        string[] e = host.Shows("wait 1; click MainMenu OnClickBXH; click TWWarningInput ClickYES; wait 0.1; show");
+        Assert.Contains("TWWarningInput", e[1]);
+        Assert.False(host.Saved().ContainsKey("xc"));
         string o = host.Run("wait 1; click MainMenu OnClickBXH; type input Ann; click TWWarningInput ClickYES; wait 0.1; show");
         Assert.DoesNotContain("BXH(Clone)", o);
         Assert.DoesNotContain("TWWarningInput", o.Split("ClickYES")[1]);

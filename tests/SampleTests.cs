@@ -29,7 +29,7 @@ public class SampleTests
     [Fact]
     public void PlaneCopyFollowsThePlaneAndClearsOnlyItsChildren()
     {
-        string[] s = new HostRun().Shows("wait 0.1; load GamePlay; wait 2; show; click PlaneCopy ForceClearAll; wait 0.1; show");
+        string[] s = new HostRun().Shows(HostRun.Play() + "; wait 2; show; click PlaneCopy ForceClearAll; wait 0.1; show");
         Assert.Contains("PlaneCopy at (0.0, -1.4, 0.0)\n  Fire_plane", s[1]);
         Assert.Contains("PlaneCopy at (0.0, -1.4, 0.0)", s[2]);
         Assert.DoesNotContain("Fire_plane", s[2]);
@@ -38,8 +38,8 @@ public class SampleTests
     [Fact]
     public void PickersGiveEachPrefabItsSpriteAndColour()
     {
-        // The boss of chapter 5 falls at about 103 s and drops the shield item, whose picker is set to 3.
-        string[] s = new HostRun().Mission(4).Save("cxdfd", 5).Shows("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 90 840; mouse up 90 840; load GamePlay; wait 4.3; show; wait 53.7; click Boss Ban1; wait 0.2; show; wait 46.5; show");
+        // The boss of chapter 5 falls at about 209 s and drops the shield item, whose picker is set to 3.
+        string[] s = new HostRun().Mission(4).Upgraded().Save("cxdfd", 4).Shows(HostRun.Play(4) + "; wait 4.3; show; wait 86.7; click Boss Ban1; wait 0.2; show; wait 119.8; show");
         Assert.Contains("Plane0(Clone) sprite=Planes_0", s[1]);
         Assert.Contains("Chicken sprite=CI", s[1]);
         Assert.Contains("Egg(Clone) sprite=Eggs_0", s[2]);

@@ -7,7 +7,7 @@ public class SaveTests
     public void CoinsMissionAndNameSurviveARestart()
     {
         HostRun host = new HostRun();
-        host.Run("wait 0.1; click MainMenu OnClickBXH; type input Bo; click TWWarningInput ClickYES; load UpgradePlane; click UpgradePlane showRewardVideoAds; load GamePlay; click GamePlay Win; wait 1");
+        host.Run("wait 0.1; click MainMenu OnClickBXH; type input Bo; click TWWarningInput ClickYES; click MainMenu ClickUpgrade; wait 0.1; click UpgradePlane OnClickVideo; click UpgradePlane OnClickBack; " + HostRun.Play() + "; click GamePlay Win; wait 1");
         string o = host.Run("wait 0.1; show");
         Assert.Contains("text_name text=\"Hello! Bo\"", o);
         Assert.Contains("TEXT_DIAMOND text=\"4000\"", o);

@@ -70,12 +70,18 @@ class HostRun
 
     /// <summary>
     /// From the menu through the level board's tap on the mission (zero-based, on the first page)
-    /// and the plane-select play button, into the level.
+    /// to the plane-select screen.
     /// </summary>
-    public static string Play(int mission = 0)
+    public static string ToPlaneSelect(int mission = 0)
     {
         string at = (90 + 180 * (mission % 4)) + " " + (1040 - 200 * (mission / 4));
-        return "wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down " + at + "; mouse up " + at + "; click SelectPlane OnClickPlay";
+        return "wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down " + at + "; mouse up " + at;
+    }
+
+    /// <summary>On through the plane-select play button, into the level.</summary>
+    public static string Play(int mission = 0)
+    {
+        return ToPlaneSelect(mission) + "; click SelectPlane OnClickPlay";
     }
 
     /// <summary>Plane 0's armour, damage and starting gun upgraded to the top, as a player earns them.</summary>

@@ -93,7 +93,7 @@ public class PlaneTests
     public void AGunLevelPickupNeverFiresFewerBullets()
     {
         // On the plane-select preview, with no chickens: each level's bullets, 2.5 s after reaching it.
-        string script = "wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 90 1040; mouse up 90 1040; wait 2.5; show";
+        string script = HostRun.ToPlaneSelect() + "; wait 2.5; show";
         for (int level = 1; level <= 5; level++) script += "; click Plane0 GetGun_NextLevel; wait 2.5; show";
         string[] s = new HostRun().Shows(script);
         for (int level = 1; level <= 5; level++)
@@ -104,7 +104,7 @@ public class PlaneTests
     public void ABoughtPlaneIsChosenAndFlownAndOneNotBoughtIsRefused()
     {
         HostRun host = new HostRun().Save("i3", 1);
-        string[] s = host.Shows("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 90 1040; mouse up 90 1040; wait 0.1; click SelectPlane OnClickPlane 2; wait 0.1; show; click SelectPlane OnClickPlane 3; wait 0.1; show; click SelectPlane OnClickPlay; wait 2; show");
+        string[] s = host.Shows(HostRun.ToPlaneSelect() + "; wait 0.1; click SelectPlane OnClickPlane 2; wait 0.1; show; click SelectPlane OnClickPlane 3; wait 0.1; show; click SelectPlane OnClickPlay; wait 2; show");
         Assert.Contains("content text=\"You have not bought this plane!\"", s[1]);
         Assert.Contains("Plane0(Clone) sprite=Planes_0", s[1]);
         Assert.Contains("Plane3(Clone) sprite=Planes_3", s[2]);

@@ -83,7 +83,7 @@ static class Prefabs
             Resources.Register("Prefab/Planes/Plane" + n, () =>
             {
                 GameObject g = Body("Plane" + n, "Player", 0.3f);
-                Add<Plane>(g);
+                Add<Plane>(g).ANIM_LASTBULLET = Add<Animator>(Obj("LastBulletEffect", g));
                 ChangPlane look = Add<ChangPlane>(g);
                 look.sprite = g.GetComponent<SpriteRenderer>();
                 look.state = n;
@@ -207,7 +207,7 @@ static class Prefabs
         return g;
     }
 
-    /// <summary>A boss wave: the boss chicken with its NPC_Boss script, its Animator and the posN points it fires from.</summary>
+    /// <summary>A boss wave: the boss chicken with its NPC_Boss script, its Animator and the posN points it fires from, each at its own spot along its underside.</summary>
     static GameObject BossWave(int id, Type script)
     {
         GameObject wave = Obj("Wave");
@@ -216,10 +216,11 @@ static class Prefabs
         c.transform.localPosition = new Vector3(0, 3, 0);
         Add<Chicken>(c).CHICK_ID = id;
         Boss boss = (Boss)c.AddComponent(script);
+        int k = 0;
         foreach (FieldInfo f in script.GetFields())
         {
             if (f.FieldType == typeof(Animator)) f.SetValue(boss, Add<Animator>(c));
-            if (f.FieldType == typeof(Transform)) f.SetValue(boss, Obj(f.Name, c, 0, -0.5f).transform);
+            if (f.FieldType == typeof(Transform)) f.SetValue(boss, Obj(f.Name, c, -1 + 0.1f * k++, -0.5f).transform);
         }
         return wave;
     }

@@ -56,7 +56,7 @@ static class Program
             case "key": Input.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), c[1])); Frames(step); break;
             case "mouse":
                 Input.Mouse(c[1], float.Parse(c[2], CultureInfo.InvariantCulture), float.Parse(c[3], CultureInfo.InvariantCulture));
-                Scenes.Pointer(c[1]);
+                Engine.PendingInput = () => Scenes.Pointer(c[1]);
                 Frames(step);
                 break;
             case "type":
@@ -119,6 +119,7 @@ static class Program
             state += " image fill=" + i.fillAmount.ToString("0.00") + (i.sprite != null ? " sprite=" + i.sprite.name : "") + " color=" + i.color;
         foreach (InputField f in g.GetComponents<InputField>()) state += " input=\"" + f.text + "\"";
         foreach (SpriteRenderer r in g.GetComponents<SpriteRenderer>()) state += " sprite" + (r.sprite != null ? "=" + r.sprite.name : "") + " color=" + r.color;
+        foreach (ParticleSystem p in g.GetComponents<ParticleSystem>()) state += " particles color=" + p.startColor;
         foreach (Animator a in g.GetComponents<Animator>()) state += " animator=" + a.state + (a.GetInteger("VAN") != 0 ? " VAN=" + a.GetInteger("VAN") : "");
         state += " at " + g.transform.position;
         Console.WriteLine(new string(' ', depth * 2) + g.name + state);

@@ -7,9 +7,11 @@ using static Make;
 
 static class Scenes
 {
-    /// <summary>A pointer down or up goes to the EventTriggers of the scene's drag areas.</summary>
+    /// <summary>A pointer down, move or up drags the scene's ScrollRects and goes to the EventTriggers of its drag areas.</summary>
     public static void Pointer(string what)
     {
+        foreach (ScrollRect r in Engine.SceneObjects.SelectMany(g => g.GetComponents<ScrollRect>()).ToArray())
+            if (r.gameObject.activeInHierarchy) r.Drag();
         foreach (EventTrigger t in Engine.SceneObjects.SelectMany(g => g.GetComponents<EventTrigger>()).ToArray())
             if (t.gameObject.activeInHierarchy) t.SendMessage(what == "down" ? t.DOWN : what == "up" ? t.UP : "", SendMessageOptions.DontRequireReceiver);
     }

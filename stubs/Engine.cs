@@ -21,6 +21,8 @@ namespace UnityEngine
 
         /// <summary>The host's scene builder: makes the objects of the named scene.</summary>
         public static Action<string> SceneBuilder;
+        /// <summary>The host's input events for the next frame, run after Time moves on and before the Updates, as Unity's EventSystem does.</summary>
+        public static Action PendingInput;
         public static bool QuitRequested;
 
         /// <summary>Objects made inside this scope are assets (prefabs): outside the scene, never woken.</summary>
@@ -79,6 +81,9 @@ namespace UnityEngine
             Time.realtimeSinceStartup += dt;
 
             List<MonoBehaviour> all = StartPending();
+            Action input = PendingInput;
+            PendingInput = null;
+            input?.Invoke();
             foreach (MonoBehaviour mb in all)
                 if (Live(mb)) Call(mb, "Update");
 

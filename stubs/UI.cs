@@ -26,7 +26,7 @@ namespace UnityEngine.UI
     {
         public string text = "";
     }
-    /// <summary>A horizontal drag moves content with the finger.</summary>
+    /// <summary>A horizontal drag moves content with the finger, on the host's pointer events.</summary>
     public class ScrollRect : MonoBehaviour
     {
         public Vector2 velocity;
@@ -34,7 +34,7 @@ namespace UnityEngine.UI
         bool dragging;
         Vector3 last;
 
-        void Update()
+        public void Drag()
         {
             if (Input.GetMouseButtonDown(0)) { dragging = true; last = Input.mousePosition; }
             if (Input.GetMouseButtonUp(0)) dragging = false;

@@ -8,8 +8,6 @@ using UnityEngine;
 class HostRun
 {
     public string Prefs = Path.Combine(Path.GetTempPath(), "prefs-" + Path.GetRandomFileName() + ".json");
-    /// <summary>The frame step in seconds, where a test needs other than the host's 1/30.</summary>
-    public string Step;
 
     /// <summary>The script's commands are separated by "; ". The output, a part a command.</summary>
     public string[] Steps(string script)
@@ -32,7 +30,6 @@ class HostRun
             UseShellExecute = false,
         };
         p.Environment["GAME_PREFS"] = Prefs;
-        if (Step != null) p.Environment["GAME_STEP"] = Step;
         using Process proc = Process.Start(p);
         proc.StandardInput.Write(script.Replace("; ", "\n") + "\n");
         proc.StandardInput.Close();

@@ -7,18 +7,23 @@ using Xunit;
 public class LevelBoardTests
 {
     [Fact]
-    public void PlayOpensChapter1AndPagesTurnButNeverBeforeIt()
+    public void PlayOpensChapter1AndPagesTurnButNeverPastEitherEnd()
     {
-        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; click NewUIPage2 ClickNextPage; wait 1; show; mouse down 500 600; mouse move 200 600; mouse up 200 600; wait 1; show; click NewUIPage2 CkickPrevousPage; wait 1; mouse down 200 600; mouse move 500 600; mouse up 500 600; wait 1; show; click NewUIPage2 CkickPrevousPage; wait 1; show");
+        const string left = "mouse down 500 600; mouse move 200 600; mouse up 200 600; wait 1", right = "mouse down 200 600; mouse move 500 600; mouse up 500 600; wait 1", next = "click NewUIPage2 ClickNextPage; wait 1";
+        string o = new HostRun().Run("wait 0.1; click MainMenu OnClickPlay; wait 0.2; show; " + next + "; show; " + left + "; show; click NewUIPage2 CkickPrevousPage; wait 1; " + right + "; show; " + right + "; show; " + next + "; " + next + "; " + next + "; " + next + "; " + left + "; show");
+        string[] s = o.Split("> show\n");
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[1]);
+        Assert.Contains("mission20 at (90.0, 1040.0, 0.0)\n            g_arrow_active", s[1]);
+        Assert.Contains("mission21 at (270.0, 1040.0, 0.0)\n            g_lock", s[1]);
+        Assert.DoesNotContain("ButtonLeft", s[1]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 2\"", s[2]);
+        Assert.Contains("ButtonLeft", s[2]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 3\"", s[3]);
         Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[4]);
-        Assert.Contains("mission20 at (90.0, 1040.0, 0.0)\n            g_arrow_active", s[4]);
-        Assert.Contains("mission21 at (270.0, 1040.0, 0.0)\n            g_lock", s[4]);
-        Assert.DoesNotContain("ButtonLeft", s[4]);
-        Assert.Contains("TEXT_CHAPTER text=\"Chapter 2\"", s[7]);
-        Assert.Contains("ButtonLeft", s[7]);
-        Assert.Contains("TEXT_CHAPTER text=\"Chapter 3\"", s[12]);
-        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[19]);
-        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[22]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[5]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 5\"", s[6]);
+        Assert.DoesNotContain("ButtonRight", s[6]);
+        Assert.DoesNotContain("ERROR", o);
     }
 
     [Fact]

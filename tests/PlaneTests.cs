@@ -86,7 +86,7 @@ public class PlaneTests
         string[] s = new HostRun().Save("u0_3", 1).Shows(HostRun.Play() + "; wait 3; show");
         Assert.Contains("Wingplane0(Clone) at (0.2, -1.6, 0.0)", s[1]);
         Assert.Contains("Wingplane0(Clone) at (-0.2, -1.6, 0.0)", s[1]);
-        Assert.Contains("PlaneBullet(Clone) sprite color=RGBA(1.000, 1.000, 1.000, 1.000) at (0.2", s[1]);
+        Assert.Contains("PlaneBullet(Clone) sprite color=RGBA(1.000, 1.000, 1.000, 1.000) particles color=RGBA(1.000, 0.000, 0.000, 1.000) at (0.2", s[1]);
     }
 
     [Fact]
@@ -120,6 +120,8 @@ public class PlaneTests
         string[] s = new HostRun().Shows(HostRun.Play() + "; wait 2; click Plane0 GetGun 5; wait 2; show; wait 5; show");
         Assert.Contains("last_bullet_object", s[1]);
         Assert.DoesNotContain("last_bullet_image image fill=1.00", s[1]);
+        Assert.Contains("LastBulletEffect animator=Run", s[1]);
         Assert.DoesNotContain("last_bullet_object", s[2]);
+        Assert.Contains("LastBulletEffect animator=None", s[2]);
     }
 }

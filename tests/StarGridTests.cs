@@ -51,8 +51,8 @@ public class StarGridTests
     [Fact]
     public void OpenLevelsTakeClicksAndTheGridPagesAndStopsAtItsEnds()
     {
-        // A flick is a move within 0.06 s of the press: two frames of 1/60 s.
-        string[] s = new HostRun { Step = "0.0166667" }.Steps("load Level; wait 0.2; click levelbutton(Clone):15 OnClick; click levelbutton(Clone):0 OnClick; click TLevelManager OnClickPrevous; wait 1; show; mouse down 600 600; mouse move 500 600; mouse up 500 600; wait 1; show; mouse down 600 600; wait 0.2; mouse move 100 600; mouse up 100 600; wait 1; show; click TLevelManager OnClickNext; click TLevelManager OnClickNext; wait 0.6; click TLevelManager OnClickNext; wait 0.6; click TLevelManager OnClickNext; wait 1; show");
+        // A flick is a move within 0.06 s of the press: the frame after it, at the host's 1/30 s.
+        string[] s = new HostRun().Steps("load Level; wait 0.2; click levelbutton(Clone):15 OnClick; click levelbutton(Clone):0 OnClick; click TLevelManager OnClickPrevous; wait 1; show; mouse down 600 600; mouse move 500 600; mouse up 500 600; wait 1; show; mouse down 600 600; wait 0.2; mouse move 100 600; mouse up 100 600; wait 1; show; click TLevelManager OnClickNext; click TLevelManager OnClickNext; wait 0.6; click TLevelManager OnClickNext; wait 0.6; click TLevelManager OnClickNext; wait 1; show");
         Assert.Contains("onclick 0", s[3]);
         Assert.Contains("onclick -1", s[4]);
         Assert.Contains("TLevelManager at (0.0, 0.0, 0.0)", s[7]);

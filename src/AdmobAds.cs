@@ -153,6 +153,8 @@ public class AdmobAds : MonoBehaviour
     static void HandleOnInterstitialAdClosed(object sender, System.EventArgs e)
     {
         Debug.Log("Admob HandleOnInterstitialAdClosed");
+        interstitial.Destroy();
+        interstitial = null;
         RequestInterstitial();
     }
 

@@ -27,7 +27,7 @@ public class GameplayManager : MonoBehaviour {
 		// time, so the plane moves 1.5 times the finger's travel instead of snapping under it.
 		if (Input.GetMouseButtonDown(0)) 
 		{
-			is_mouse_down = true;
+			is_mouse_down = Plane.I != null;
 			v_old = Input.mousePosition;
 			if (Plane.I != null)
 			{

@@ -129,6 +129,7 @@ public class NewUIPage2 : MonoBehaviour {
 		// Receiver instead of paging.
 		if (Vector3.Distance (mouse_old, mouse_new) < 5) {
             Receiver.SendMessage(Functionname_Click, SendMessageOptions.DontRequireReceiver);
+            is_mouse_down = false;
 			return;
 		}
 		int index = 0;

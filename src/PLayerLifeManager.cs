@@ -54,7 +54,8 @@ public class PLayerLifeManager : MonoBehaviour
     }
 
     /// <summary>
-    /// Spends a stored life to respawn; with none left the game is lost.
+    /// Spends a stored life to respawn with the starting gun that Plane.ReSetPos set back; with none
+    /// left the game is lost.
     /// </summary>
     public void FindNewLife()
     {
@@ -62,7 +63,7 @@ public class PLayerLifeManager : MonoBehaviour
         {
             MANG.PlusAndSave(-1);
             GamePlay.I.text_LIFE_.text = MANG.Get().ToString();
-            SwitchLifeTo(CURRENT_LIFE_INDEX);
+            Plane.I.Reload();
         }
         else
         {
@@ -72,7 +73,7 @@ public class PLayerLifeManager : MonoBehaviour
 
     /// <summary>
     /// Picking the current index does nothing. Start calls this with 0, which the default index
-    /// already matches, so no gun is equipped there.
+    /// already matches: the plane, spawned later, equips its starting gun in its own Start.
     /// </summary>
     public void SwitchLifeTo(int index)
     {

@@ -213,7 +213,7 @@ public class Plane : MonoBehaviour
                 Bullet b = BulletManager.I.AddBullet(transform.localPosition, Vector3.up, currentbulletloaded.goc[i], currentbulletloaded.distance_y[i], true, currentbulletloaded.MY_BULET, null, currentbulletloaded.my_bullet_object, true, PLANEUPGRADEINFO.DAME_PERCENT);
 
                 // Homing bullets are remembered so Reload can destroy them when the gun changes.
-                if (bulletinfo.MY_BULET.is_folow == 1)    /// view co dan rocket
+                if (currentbulletloaded.MY_BULET.is_folow == 1)    /// view co dan rocket
                 {
                     lastbullets.Add(b);
                 }

@@ -341,7 +341,7 @@ public class STSound : MonoBehaviour
         // The int overload of Random.Range excludes the upper bound, giving an index from 0 to
         // length - 1. With a length of 1 it always returns 0.
         int index = Random.Range(0, Bomb_legnth);
-        PlayList_Bomb(index, time, 1, 1, 1, 1);
+        PlayList_Bomb(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_coin(
@@ -387,7 +387,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, coin_legnth);
-        PlayList_coin(index, time, 1, 1, 1, 1);
+        PlayList_coin(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_fx_die(
@@ -433,7 +433,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, fx_die_legnth);
-        PlayList_fx_die(index, time, 1, 1, 1, 1);
+        PlayList_fx_die(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_fx_die2(
@@ -479,7 +479,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, fx_die2_legnth);
-        PlayList_fx_die2(index, time, 1, 1, 1, 1);
+        PlayList_fx_die2(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_fx_dieBoss(
@@ -525,7 +525,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, fx_dieBoss_legnth);
-        PlayList_fx_dieBoss(index, time, 1, 1, 1, 1);
+        PlayList_fx_dieBoss(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_life(
@@ -571,7 +571,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, life_legnth);
-        PlayList_life(index, time, 1, 1, 1, 1);
+        PlayList_life(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_powerup(
@@ -617,7 +617,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, powerup_legnth);
-        PlayList_powerup(index, time, 1, 1, 1, 1);
+        PlayList_powerup(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
     public void PlayList_shield(
@@ -663,7 +663,7 @@ public class STSound : MonoBehaviour
         )
     {
         int index = Random.Range(0, shield_legnth);
-        PlayList_shield(index, time, 1, 1, 1, 1);
+        PlayList_shield(index, time, pit_start, pit_end, volum_start, volum_end);
     }
 
 

@@ -11,8 +11,6 @@ public class Satellite : MonoBehaviour
 	public Vector3 V;
 	float NHAN;
 	BulletLoadedInfos MY_BULLET_INFO;
-	int O,k;
-	BulletLoadedInfo currentbulletloaded;
 	void Start (){
 		
 	}
@@ -67,11 +65,11 @@ public class Satellite : MonoBehaviour
 	IEnumerator Shot (BulletLoadedInfos bulletinfo)
 	{
 		GameSoundEffect.I.PlayEffect(bulletinfo.MY_BULET.fx_shoot, 0f);
-		for(O = 0;O< bulletinfo.BULLETLOADED.Count;O++)
+		for(int O = 0;O< bulletinfo.BULLETLOADED.Count;O++)
 		{
-			currentbulletloaded = bulletinfo.BULLETLOADED[O];
+			BulletLoadedInfo currentbulletloaded = bulletinfo.BULLETLOADED[O];
 			yield return new WaitForSeconds(currentbulletloaded.delay);
-			for(k = 0;k<currentbulletloaded.MY_BULET.num_bullet;k++)
+			for(int k = 0;k<currentbulletloaded.MY_BULET.num_bullet;k++)
 			{
 				Bullet a = BulletManager.I.AddBullet( transform.localPosition, Vector3.up, currentbulletloaded.goc[k],currentbulletloaded.distance_y[k],true,
 					currentbulletloaded.MY_BULET,null, currentbulletloaded.my_bullet_object,true, 1f);

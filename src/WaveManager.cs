@@ -74,6 +74,7 @@ public class WaveManager : MonoBehaviour
        
 			if (ENEMY_LIST[j]==null){
 				ENEMY_LIST.RemoveAt(j);
+				a--;
 			}
 			else{
                 last_enemy_index = j;
@@ -159,7 +160,7 @@ public class WaveManager : MonoBehaviour
     {
         yield return new WaitForSeconds(delay);
         GameObject gg = null;
-        CURRENTWAVEINFO = st_waveinfoTable.getst_waveinfoByID(waveinfo.id);
+        st_waveinfo CURRENTWAVEINFO = st_waveinfoTable.getst_waveinfoByID(waveinfo.id);
 
         ResourceRequest rr = Resources.LoadAsync("MapDataCrazy/" +CURRENTWAVEINFO.prefap);
         yield return rr;
@@ -273,11 +274,11 @@ public class WaveManager : MonoBehaviour
 
     IEnumerator ApplySubWave(st_waveinfo CURRENTWAVEINFO,Wave mywave)
     {
-        // A boss wave adds its sub-wave every sub_wave_interval seconds. The loop has no exit and
-        // runs until the coroutine stops together with this component.
+        // A boss wave adds its sub-wave every sub_wave_interval seconds, until the boss wave is
+        // cleared or gone.
         if (CURRENTWAVEINFO.is_boss==1){
             WavePreInfo wepro = new WavePreInfo(CURRENTWAVEINFO.sub_wave, CURRENTWAVEINFO.sub_wave_p);
-            while (true){
+            while (mywave != null && mywave.NUM_LEFT > 0){
 
 
                 // A sub-wave is not a main wave and keeps the previous wave object.

@@ -1,6 +1,7 @@
 // Stand-in for the Google Mobile Ads plug-in (GoogleMobileAds.Api), for AdmobAds: no network.
 // A request loads at once (OnAdLoaded) and IsLoaded() is then true; Show() raises OnAdOpening,
-// OnAdRewarded for a rewarded video, then OnAdClosed. Each call prints a line. Not the plug-in's code.
+// OnAdRewarded for a rewarded video, then OnAdClosed. An interstitial is for one use: once shown, a
+// request on it fails (OnAdFailedToLoad). Each call prints a line. Not the plug-in's code.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -60,6 +61,11 @@ namespace GoogleMobileAds.Api
             loaded = true;
             OnAdLoaded?.Invoke(this, EventArgs.Empty);
         }
+        protected void Fail(string message)
+        {
+            Debug.Log(kind + ".LoadAd failed");
+            OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs { Message = message });
+        }
         public bool IsLoaded() { return loaded; }
         public void Show()
         {
@@ -76,8 +82,11 @@ namespace GoogleMobileAds.Api
     public class InterstitialAd : Ad
     {
         string adUnitId;
+        bool used;
         public InterstitialAd(string adUnitId) { this.adUnitId = adUnitId; kind = "InterstitialAd"; }
-        public void LoadAd(AdRequest request) { Load(adUnitId); }
+        public void LoadAd(AdRequest request) { if (used) Fail("this interstitial was shown"); else Load(adUnitId); }
+        protected override void Shown() { used = true; }
+        public void Destroy() { Debug.Log(kind + ".Destroy"); }
     }
 
     public class RewardBasedVideoAd : Ad

@@ -9,7 +9,7 @@ public class BossTests
         // Chapter 5 ends with boss wave 100; an upgraded plane with five lives reaches it at about
         // 89 s, brings it to half health at about 149 s and down at about 209 s. The plane steps
         // aside from pattern 1's eggs while they are counted, and back under the boss after.
-        string[] s = new HostRun().Mission(4).Upgraded().Save("cxdfd", 5).Shows(HostRun.Play(4) + "; wait 92; show; mouse down 360 640; mouse move 490 640; mouse up 490 640; click Boss StopBan2; click Boss Ban1; wait 0.1; click Boss Ban1; wait 1.4; show; click Boss StopBan1; wait 2; show; mouse down 490 640; mouse move 360 640; mouse up 360 640; wait 60; show; wait 70; show");
+        string[] s = new HostRun().Mission(4).Upgraded().Save("cxdfd", 5).Shows(HostRun.Play(4) + "; wait 92; show; mouse down 360 640; mouse move 490 640; mouse up 490 640; click Boss StopBan2; click Boss Ban1; wait 0.1; click Boss Ban1; wait 1.4; show; click Boss StopBan1; wait 2; show; mouse down 490 640; mouse move 360 640; mouse up 360 640; wait 60; show; wait 70; show; wait 30");
         Assert.Contains("    Boss sprite", s[1]);
         Assert.DoesNotContain("VAN=1", s[1]);
         Assert.Contains("Chicken sprite", s[1]);
@@ -21,6 +21,8 @@ public class BossTests
         Assert.Contains("VAN=1", s[4]);
         Assert.DoesNotContain("    Boss sprite", s[5]);
         Assert.Contains("popup_win", s[5]);
+        // No sub-wave comes after the boss wave.
+        Assert.DoesNotContain("explosion", s[5].Substring(s[5].IndexOf("> wait")));
     }
 
     [Fact]

@@ -26,9 +26,11 @@ public class GamePlayTests
     public void AReplayedLevelAdvancesNothingAndTheEndButtonsLeadOn()
     {
         HostRun host = new HostRun().Mission(1);
-        string[] s = host.Shows(HostRun.Play() + "; click GamePlay Win; wait 4; click GamePlay OnClickReplay; wait 0.1; show; click GamePlay OnClickContinue; wait 0.1; show; click GamePlay OnClickUpgrade; wait 0.1; show");
+        string[] s = host.Shows(HostRun.Play() + "; click GamePlay Win; wait 5; click GamePlay OnClickReplay; wait 0.1; show; click GamePlay Win; wait 5; click GamePlay OnClickContinue; wait 0.1; show; click GamePlay OnClickUpgrade; wait 0.1; show");
         Assert.Contains("GamePlay", s[1]);
         Assert.Equal(2, HostRun.Count(s[0] + s[1], "AudioSource.Play bgMusic_level_1"));
+        // Each win shows an interstitial: a new one is loaded after the first is closed.
+        Assert.Equal(2, HostRun.Count(s[0] + s[1], "InterstitialAd.Show"));
         Assert.Contains("TWSelectLevel(Clone)", s[2]);
         Assert.Contains("UpgradePlane", s[3]);
         Assert.Contains("TEXT_Level text=\"Level 2\"", host.Run("wait 0.1; show"));

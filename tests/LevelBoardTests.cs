@@ -29,11 +29,13 @@ public class LevelBoardTests
     [Fact]
     public void ALockedMissionWarnsAndAnOpenOneStartsItsChapter()
     {
-        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 270 1040; mouse up 270 1040; wait 0.1; show; mouse down 90 1040; mouse up 90 1040; wait 0.1; show; click SelectPlane OnClickPlay; wait 1");
+        // After the tap, the finger's next place (right of it) holds no page back on its way.
+        string[] s = new HostRun().Steps("wait 0.1; click MainMenu OnClickPlay; wait 0.2; mouse down 270 1040; mouse up 270 1040; wait 0.1; show; mouse move 600 1040; click NewUIPage2 ClickNextPage; wait 1; click NewUIPage2 CkickPrevousPage; wait 1; show; mouse down 90 1040; mouse up 90 1040; wait 0.1; show; click SelectPlane OnClickPlay; wait 1");
         Assert.Contains("content text=\"You cannot play the locked mission!\"", s[7]);
-        Assert.Contains("TWLoading(Clone)", s[11]);
-        Assert.Contains("SelectPlane", s[11]);
-        Assert.Contains("AudioSource.Play bgMusic_level_1", s[13]);
+        Assert.Contains("TEXT_CHAPTER text=\"Chapter 1\"", s[13]);
+        Assert.Contains("TWLoading(Clone)", s[17]);
+        Assert.Contains("SelectPlane", s[17]);
+        Assert.Contains("AudioSource.Play bgMusic_level_1", s[19]);
     }
 
     [Fact]

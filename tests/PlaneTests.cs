@@ -1,3 +1,4 @@
+using System.Linq;
 using Xunit;
 
 public class PlaneTests
@@ -5,10 +6,14 @@ public class PlaneTests
     [Fact]
     public void ADragMovesThePlaneOneAndAHalfTimesTheFingerAndStopsAtTheEdge()
     {
-        string[] s = new HostRun().Shows(HostRun.Play() + "; wait 2; mouse down 360 640; mouse move 460 640; wait 1; show; mouse move 2000 -500; wait 1; show");
+        string o = new HostRun().Run(HostRun.Play() + "; mouse down 360 640; mouse move 360 700; wait 2; show; mouse up 360 700; mouse down 360 640; mouse move 460 640; wait 1; show; mouse move 2000 -500; wait 1; show");
+        string[] s = o.Split("> show\n");
+        // A press before the plane arrives moves nothing.
+        Assert.Contains("Plane0(Clone) sprite=Planes_0 color=RGBA(1.000, 1.000, 1.000, 1.000) at (0.0, -1.4, 0.0)", s[1]);
         // 100 pixels of a 1280-pixel screen 10 units high, times 1.5.
-        Assert.Contains("Plane0(Clone) sprite=Planes_0 color=RGBA(1.000, 1.000, 1.000, 1.000) at (1.2, -1.4, 0.0)", s[1]);
-        Assert.Contains("Plane0(Clone) sprite=Planes_0 color=RGBA(1.000, 1.000, 1.000, 1.000) at (2.8, -5.0, 0.0)", s[2]);
+        Assert.Contains("Plane0(Clone) sprite=Planes_0 color=RGBA(1.000, 1.000, 1.000, 1.000) at (1.2, -1.4, 0.0)", s[2]);
+        Assert.Contains("Plane0(Clone) sprite=Planes_0 color=RGBA(1.000, 1.000, 1.000, 1.000) at (2.8, -5.0, 0.0)", s[3]);
+        Assert.DoesNotContain("ERROR", o);
     }
 
     [Fact]
@@ -53,14 +58,18 @@ public class PlaneTests
     [Fact]
     public void ALostLifeRespawnsThePlaneTheCounterFollowsAndTheLastOneLoses()
     {
-        string[] s = new HostRun().Save("cxdfd", 2).Shows(HostRun.Play() + "; wait 6; show; click Plane0 Hited 1000; wait 0.1; show; wait 6; click Plane0 Hited 1000; wait 6; click Plane0 Hited 1000; wait 0.1; show");
+        string[] s = new HostRun().Save("cxdfd", 2).Shows(HostRun.Play() + "; wait 3.5; click Plane0 GetGun 3; wait 2.5; show; click Plane0 Hited 1000; wait 0.1; show; wait 2.5; show; wait 3.5; click Plane0 Hited 1000; wait 6; click Plane0 Hited 1000; wait 0.1; show");
         Assert.Contains("text_LIFE_ text=\"2\"", s[1]);
         Assert.DoesNotContain("MISSION FAIL", s[1]);
         Assert.Contains("Shield(Clone)", s[2]);
         Assert.Contains("HEARTH_IMAGE image fill=1.00", s[2]);
         Assert.Contains("text_LIFE_ text=\"1\"", s[2]);
-        Assert.Contains("MISSION FAIL1", s[2]);
-        Assert.Contains("popup_lose", s[3]);
+        // Gun level 3 fires two bullets at a time; the respawned plane fires its starting gun's one.
+        string[] before = s[1].Split('\n').Where(l => l.Contains("PlaneBullet")).ToArray(), after = s[3].Split('\n').Where(l => l.Contains("PlaneBullet")).ToArray();
+        Assert.NotEqual(before.Length, before.Distinct().Count());
+        Assert.Equal(after.Length, after.Distinct().Count());
+        Assert.Contains("MISSION FAIL1", s[3]);
+        Assert.Contains("popup_lose", s[4]);
     }
 
     [Fact]

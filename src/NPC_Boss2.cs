@@ -55,9 +55,9 @@ public class NPC_Boss2 : Boss
         // Without this stop, calling Ban1 twice would leave the first coroutine running next to
         // the new one and double the fire rate. The field is then overwritten, so the older copy
         // could no longer be stopped.
-        if (this.ban1_loop_var != null)
+        if (ban1_loop_var != null)
         {
-            StopCoroutine(this.ban1_loop_var);
+            StopCoroutine(ban1_loop_var);
         }
         
         // Angles are in radians. -PI/2 is about -1.5708. Here angle0 and angle1 are equal, so the
@@ -66,8 +66,8 @@ public class NPC_Boss2 : Boss
         var angle1 = -Mathf.PI / 2;
         // The coroutine is created by CHICK but started on this component. Both the start and the
         // stop must therefore go through this object's StartCoroutine and StopCoroutine.
-        this.ban1_loop_var = CHICK.autoshot(dan1, angle0, angle1,pos1);
-        this.StartCoroutine(this.ban1_loop_var);
+        ban1_loop_var = CHICK.autoshot(dan1, angle0, angle1,pos1);
+        StartCoroutine(ban1_loop_var);
     }
     /// <summary>
     /// StopBan1 does not clear ban1_loop_var. The reference to the finished enumerator stays until
@@ -76,9 +76,9 @@ public class NPC_Boss2 : Boss
     public void StopBan1()
     {
         Debug.Log("stop 1");
-        if (this.ban1_loop_var != null)
+        if (ban1_loop_var != null)
         {
-            StopCoroutine(this.ban1_loop_var);
+            StopCoroutine(ban1_loop_var);
         }
     }
     
@@ -93,22 +93,22 @@ public class NPC_Boss2 : Boss
             dan2 = new BulletLoadedInfos(1046, true);
         }
 
-        if (this.ban2_loop_var != null)
+        if (ban2_loop_var != null)
         {
-            StopCoroutine(this.ban2_loop_var);
+            StopCoroutine(ban2_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
         var angle1 = -Mathf.PI / 2;
-        this.ban2_loop_var = CHICK.autoshot(dan2, angle0, angle1,pos2);
-        this.StartCoroutine(this.ban2_loop_var);
+        ban2_loop_var = CHICK.autoshot(dan2, angle0, angle1,pos2);
+        StartCoroutine(ban2_loop_var);
     }
     public void StopBan2()
     {
         Debug.Log("stop 2");
-        if (this.ban2_loop_var != null)
+        if (ban2_loop_var != null)
         {
-            StopCoroutine(this.ban2_loop_var);
+            StopCoroutine(ban2_loop_var);
         }
     }
     
@@ -123,9 +123,9 @@ public class NPC_Boss2 : Boss
             dan3 = new BulletLoadedInfos(1047, true);
         }
 
-        if (this.ban3_loop_var != null)
+        if (ban3_loop_var != null)
         {
-            StopCoroutine(this.ban3_loop_var);
+            StopCoroutine(ban3_loop_var);
         }
         
         // The two angles differ by exactly one full turn: -9*PI/4 minus -PI/4 equals -2*PI, about
@@ -133,15 +133,15 @@ public class NPC_Boss2 : Boss
         // them.
         var angle0 = -9*Mathf.PI / 4;
         var angle1 = -Mathf.PI / 4;
-        this.ban3_loop_var = CHICK.autoshot(dan3, angle0, angle1,pos3);
-        this.StartCoroutine(this.ban3_loop_var);
+        ban3_loop_var = CHICK.autoshot(dan3, angle0, angle1,pos3);
+        StartCoroutine(ban3_loop_var);
     }
     public void StopBan3()
     {
         Debug.Log("stop 3");
-        if (this.ban3_loop_var != null)
+        if (ban3_loop_var != null)
         {
-            StopCoroutine(this.ban3_loop_var);
+            StopCoroutine(ban3_loop_var);
         }
     }
     
@@ -156,22 +156,22 @@ public class NPC_Boss2 : Boss
             dan4 = new BulletLoadedInfos(1047, true);
         }
 
-        if (this.ban4_loop_var != null)
+        if (ban4_loop_var != null)
         {
-            StopCoroutine(this.ban4_loop_var);
+            StopCoroutine(ban4_loop_var);
         }
         
         var angle0 = -9*Mathf.PI / 4;
         var angle1 = -Mathf.PI / 4;
-        this.ban4_loop_var = CHICK.autoshot(dan4, angle0, angle1,pos4);
-        this.StartCoroutine(this.ban4_loop_var);
+        ban4_loop_var = CHICK.autoshot(dan4, angle0, angle1,pos4);
+        StartCoroutine(ban4_loop_var);
     }
     public void StopBan4()
     {
         Debug.Log("stop 4");
-        if (this.ban4_loop_var != null)
+        if (ban4_loop_var != null)
         {
-            StopCoroutine(this.ban4_loop_var);
+            StopCoroutine(ban4_loop_var);
         }
     }
     
@@ -188,9 +188,9 @@ public class NPC_Boss2 : Boss
             dan5 = new BulletLoadedInfos(1050, true);
         }
 
-        if (this.ban5_loop_var != null)
+        if (ban5_loop_var != null)
         {
-            StopCoroutine(this.ban5_loop_var);
+            StopCoroutine(ban5_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
@@ -198,15 +198,15 @@ public class NPC_Boss2 : Boss
         // practically the same direction. Ban5, 6, 7, 8, 9, 90, 10, 100, 11, 111, 12, 13, 14, 15
         // and 16 also use this 0.00001 offset for angle1.
         var angle1 = -Mathf.PI / 2 + .00001f;
-        this.ban5_loop_var = CHICK.autoshot(dan5, angle0, angle1,pos5);
-        this.StartCoroutine(this.ban5_loop_var);
+        ban5_loop_var = CHICK.autoshot(dan5, angle0, angle1,pos5);
+        StartCoroutine(ban5_loop_var);
     }
     public void StopBan5()
     {
         Debug.Log("stop 5");
-        if (this.ban5_loop_var != null)
+        if (ban5_loop_var != null)
         {
-            StopCoroutine(this.ban5_loop_var);
+            StopCoroutine(ban5_loop_var);
         }
     }
 
@@ -222,23 +222,23 @@ public class NPC_Boss2 : Boss
             dan6 = new BulletLoadedInfos(1053, true);
         }
 
-        if (this.ban6_loop_var != null)
+        if (ban6_loop_var != null)
         {
-            StopCoroutine(this.ban6_loop_var);
+            StopCoroutine(ban6_loop_var);
         }
         
         // This span runs from -PI to -PI/2 + 0.00001, roughly a quarter turn of about 1.5708 rad.
         var angle0 = -Mathf.PI;
         var angle1 = -Mathf.PI / 2 + .00001f;
-        this.ban6_loop_var = CHICK.autoshot(dan6, angle0, angle1,pos6);
-        this.StartCoroutine(this.ban6_loop_var);
+        ban6_loop_var = CHICK.autoshot(dan6, angle0, angle1,pos6);
+        StartCoroutine(ban6_loop_var);
     }
     public void StopBan6()
     {
         Debug.Log("stop 6");
-        if (this.ban6_loop_var != null)
+        if (ban6_loop_var != null)
         {
-            StopCoroutine(this.ban6_loop_var);
+            StopCoroutine(ban6_loop_var);
         }
     }
     
@@ -253,23 +253,23 @@ public class NPC_Boss2 : Boss
             dan7 = new BulletLoadedInfos(1053, true);
         }
 
-        if (this.ban7_loop_var != null)
+        if (ban7_loop_var != null)
         {
-            StopCoroutine(this.ban7_loop_var);
+            StopCoroutine(ban7_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2 ;
         // This span runs from -PI/2 to 0.00001, also roughly a quarter turn.
         var angle1 = 0 + .00001f;
-        this.ban7_loop_var = CHICK.autoshot(dan7, angle0, angle1,pos7);
-        this.StartCoroutine(this.ban7_loop_var);
+        ban7_loop_var = CHICK.autoshot(dan7, angle0, angle1,pos7);
+        StartCoroutine(ban7_loop_var);
     }
     public void StopBan7()
     {
         Debug.Log("stop 7");
-        if (this.ban7_loop_var != null)
+        if (ban7_loop_var != null)
         {
-            StopCoroutine(this.ban7_loop_var);
+            StopCoroutine(ban7_loop_var);
         }
     }
     
@@ -284,22 +284,22 @@ public class NPC_Boss2 : Boss
             dan8 = new BulletLoadedInfos(1054, true);
         }
 
-        if (this.ban8_loop_var != null)
+        if (ban8_loop_var != null)
         {
-            StopCoroutine(this.ban8_loop_var);
+            StopCoroutine(ban8_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
         var angle1 =  -Mathf.PI / 2 + .00001f;
-        this.ban8_loop_var = CHICK.autoshot(dan8, angle0, angle1,pos8);
-        this.StartCoroutine(this.ban8_loop_var);
+        ban8_loop_var = CHICK.autoshot(dan8, angle0, angle1,pos8);
+        StartCoroutine(ban8_loop_var);
     }
     public void StopBan8()
     {
         Debug.Log("stop 8");
-        if (this.ban8_loop_var != null)
+        if (ban8_loop_var != null)
         {
-            StopCoroutine(this.ban8_loop_var);
+            StopCoroutine(ban8_loop_var);
         }
     }
     
@@ -314,22 +314,22 @@ public class NPC_Boss2 : Boss
             dan9 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban9_loop_var != null)
+        if (ban9_loop_var != null)
         {
-            StopCoroutine(this.ban9_loop_var);
+            StopCoroutine(ban9_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
         var angle1 =  -Mathf.PI / 2 + .00001f;
-        this.ban9_loop_var = CHICK.autoshot(dan9, angle0, angle1,pos9);
-        this.StartCoroutine(this.ban9_loop_var);
+        ban9_loop_var = CHICK.autoshot(dan9, angle0, angle1,pos9);
+        StartCoroutine(ban9_loop_var);
     }
     public void StopBan9()
     {
         Debug.Log("stop 9");
-        if (this.ban9_loop_var != null)
+        if (ban9_loop_var != null)
         {
-            StopCoroutine(this.ban9_loop_var);
+            StopCoroutine(ban9_loop_var);
         }
     }
     
@@ -349,22 +349,22 @@ public class NPC_Boss2 : Boss
             dan90 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban90_loop_var != null)
+        if (ban90_loop_var != null)
         {
-            StopCoroutine(this.ban90_loop_var);
+            StopCoroutine(ban90_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
         var angle1 =  -Mathf.PI / 2 + .00001f;
-        this.ban90_loop_var = CHICK.autoshot(dan90, angle0, angle1,pos90);
-        this.StartCoroutine(this.ban90_loop_var);
+        ban90_loop_var = CHICK.autoshot(dan90, angle0, angle1,pos90);
+        StartCoroutine(ban90_loop_var);
     }
     public void StopBan90()
     {
         Debug.Log("stop 90");
-        if (this.ban90_loop_var != null)
+        if (ban90_loop_var != null)
         {
-            StopCoroutine(this.ban90_loop_var);
+            StopCoroutine(ban90_loop_var);
         }
     }
     
@@ -382,23 +382,23 @@ public class NPC_Boss2 : Boss
             dan10 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban10_loop_var != null)
+        if (ban10_loop_var != null)
         {
-            StopCoroutine(this.ban10_loop_var);
+            StopCoroutine(ban10_loop_var);
         }
         
         // Both angles are near 0 rad, the direction opposite to -PI used by Ban11.
         var angle0 = 0f;
         var angle1 = .00001f;
-        this.ban10_loop_var = CHICK.autoshot(dan10, angle0, angle1,pos10);
-        this.StartCoroutine(this.ban10_loop_var);
+        ban10_loop_var = CHICK.autoshot(dan10, angle0, angle1,pos10);
+        StartCoroutine(ban10_loop_var);
     }
     public void StopBan10()
     {
         Debug.Log("stop 10");
-        if (this.ban10_loop_var != null)
+        if (ban10_loop_var != null)
         {
-            StopCoroutine(this.ban10_loop_var);
+            StopCoroutine(ban10_loop_var);
         }
     }
     
@@ -413,22 +413,22 @@ public class NPC_Boss2 : Boss
             dan100 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban100_loop_var != null)
+        if (ban100_loop_var != null)
         {
-            StopCoroutine(this.ban100_loop_var);
+            StopCoroutine(ban100_loop_var);
         }
         
         var angle0 = 0f;
         var angle1 = .00001f;
-        this.ban100_loop_var = CHICK.autoshot(dan100, angle0, angle1,pos100);
-        this.StartCoroutine(this.ban100_loop_var);
+        ban100_loop_var = CHICK.autoshot(dan100, angle0, angle1,pos100);
+        StartCoroutine(ban100_loop_var);
     }
     public void StopBan100()
     {
         Debug.Log("stop 100");
-        if (this.ban100_loop_var != null)
+        if (ban100_loop_var != null)
         {
-            StopCoroutine(this.ban100_loop_var);
+            StopCoroutine(ban100_loop_var);
         }
     }
     
@@ -443,22 +443,22 @@ public class NPC_Boss2 : Boss
             dan11 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban11_loop_var != null)
+        if (ban11_loop_var != null)
         {
-            StopCoroutine(this.ban11_loop_var);
+            StopCoroutine(ban11_loop_var);
         }
         
         var angle0 = -Mathf.PI;
         var angle1 = -Mathf.PI+.00001f;
-        this.ban11_loop_var = CHICK.autoshot(dan11, angle0, angle1,pos11);
-        this.StartCoroutine(this.ban11_loop_var);
+        ban11_loop_var = CHICK.autoshot(dan11, angle0, angle1,pos11);
+        StartCoroutine(ban11_loop_var);
     }
     public void StopBan11()
     {
         Debug.Log("stop 11");
-        if (this.ban11_loop_var != null)
+        if (ban11_loop_var != null)
         {
-            StopCoroutine(this.ban11_loop_var);
+            StopCoroutine(ban11_loop_var);
         }
     }
     
@@ -474,22 +474,22 @@ public class NPC_Boss2 : Boss
             dan111 = new BulletLoadedInfos(1034, true);
         }
 
-        if (this.ban111_loop_var != null)
+        if (ban111_loop_var != null)
         {
-            StopCoroutine(this.ban111_loop_var);
+            StopCoroutine(ban111_loop_var);
         }
         
         var angle0 = -Mathf.PI;
         var angle1 = -Mathf.PI+.00001f;
-        this.ban111_loop_var = CHICK.autoshot(dan111, angle0, angle1,pos111);
-        this.StartCoroutine(this.ban111_loop_var);
+        ban111_loop_var = CHICK.autoshot(dan111, angle0, angle1,pos111);
+        StartCoroutine(ban111_loop_var);
     }
     public void StopBan111()
     {
         Debug.Log("stop 111");
-        if (this.ban111_loop_var != null)
+        if (ban111_loop_var != null)
         {
-            StopCoroutine(this.ban111_loop_var);
+            StopCoroutine(ban111_loop_var);
         }
     }
     
@@ -504,22 +504,22 @@ public class NPC_Boss2 : Boss
             dan12 = new BulletLoadedInfos(1042, true);
         }
 
-        if (this.ban12_loop_var != null)
+        if (ban12_loop_var != null)
         {
-            StopCoroutine(this.ban12_loop_var);
+            StopCoroutine(ban12_loop_var);
         }
         
         var angle0 = -Mathf.PI;
         var angle1 = -Mathf.PI+.00001f;
-        this.ban12_loop_var = CHICK.autoshot(dan12, angle0, angle1,pos12);
-        this.StartCoroutine(this.ban12_loop_var);
+        ban12_loop_var = CHICK.autoshot(dan12, angle0, angle1,pos12);
+        StartCoroutine(ban12_loop_var);
     }
     public void StopBan12()
     {
         Debug.Log("stop 12");
-        if (this.ban12_loop_var != null)
+        if (ban12_loop_var != null)
         {
-            StopCoroutine(this.ban12_loop_var);
+            StopCoroutine(ban12_loop_var);
         }
     }
     
@@ -534,24 +534,24 @@ public class NPC_Boss2 : Boss
             dan13 = new BulletLoadedInfos(1042, true);
         }
 
-        if (this.ban13_loop_var != null)
+        if (ban13_loop_var != null)
         {
-            StopCoroutine(this.ban13_loop_var);
+            StopCoroutine(ban13_loop_var);
         }
         
         // This is the int literal 0, and the 0.00001f below is a float. Any float parameter of
         // autoshot accepts the int through implicit conversion, so the value matches 0f.
         var angle0 = 0;
         var angle1 = .00001f;
-        this.ban13_loop_var = CHICK.autoshot(dan13, angle0, angle1,pos13);
-        this.StartCoroutine(this.ban13_loop_var);
+        ban13_loop_var = CHICK.autoshot(dan13, angle0, angle1,pos13);
+        StartCoroutine(ban13_loop_var);
     }
     public void StopBan13()
     {
         Debug.Log("stop 13");
-        if (this.ban13_loop_var != null)
+        if (ban13_loop_var != null)
         {
-            StopCoroutine(this.ban13_loop_var);
+            StopCoroutine(ban13_loop_var);
         }
     }
     
@@ -566,22 +566,22 @@ public class NPC_Boss2 : Boss
             dan14 = new BulletLoadedInfos(1044, true);
         }
 
-        if (this.ban14_loop_var != null)
+        if (ban14_loop_var != null)
         {
-            StopCoroutine(this.ban14_loop_var);
+            StopCoroutine(ban14_loop_var);
         }
         
         var angle0 = -Mathf.PI;
         var angle1 = -Mathf.PI+.00001f;
-        this.ban14_loop_var = CHICK.autoshot(dan14, angle0, angle1,pos14);
-        this.StartCoroutine(this.ban14_loop_var);
+        ban14_loop_var = CHICK.autoshot(dan14, angle0, angle1,pos14);
+        StartCoroutine(ban14_loop_var);
     }
     public void StopBan14()
     {
         Debug.Log("stop 14");
-        if (this.ban14_loop_var != null)
+        if (ban14_loop_var != null)
         {
-            StopCoroutine(this.ban14_loop_var);
+            StopCoroutine(ban14_loop_var);
         }
     }
     
@@ -596,22 +596,22 @@ public class NPC_Boss2 : Boss
             dan15 = new BulletLoadedInfos(1044, true);
         }
 
-        if (this.ban15_loop_var != null)
+        if (ban15_loop_var != null)
         {
-            StopCoroutine(this.ban15_loop_var);
+            StopCoroutine(ban15_loop_var);
         }
         
         var angle0 = 0;
         var angle1 = .00001f;
-        this.ban15_loop_var = CHICK.autoshot(dan15, angle0, angle1,pos15);
-        this.StartCoroutine(this.ban15_loop_var);
+        ban15_loop_var = CHICK.autoshot(dan15, angle0, angle1,pos15);
+        StartCoroutine(ban15_loop_var);
     }
     public void StopBan15()
     {
         Debug.Log("stop 15");
-        if (this.ban15_loop_var != null)
+        if (ban15_loop_var != null)
         {
-            StopCoroutine(this.ban15_loop_var);
+            StopCoroutine(ban15_loop_var);
         }
     }
     
@@ -626,22 +626,22 @@ public class NPC_Boss2 : Boss
             dan16 = new BulletLoadedInfos(1045, true);
         }
 
-        if (this.ban16_loop_var != null)
+        if (ban16_loop_var != null)
         {
-            StopCoroutine(this.ban16_loop_var);
+            StopCoroutine(ban16_loop_var);
         }
         
         var angle0 = -Mathf.PI / 2;
         var angle1 =  -Mathf.PI / 2 + .00001f;
-        this.ban16_loop_var = CHICK.autoshot(dan16, angle0, angle1,pos16);
-        this.StartCoroutine(this.ban16_loop_var);
+        ban16_loop_var = CHICK.autoshot(dan16, angle0, angle1,pos16);
+        StartCoroutine(ban16_loop_var);
     }
     public void StopBan16()
     {
         Debug.Log("stop 16");
-        if (this.ban16_loop_var != null)
+        if (ban16_loop_var != null)
         {
-            StopCoroutine(this.ban16_loop_var);
+            StopCoroutine(ban16_loop_var);
         }
     }
 

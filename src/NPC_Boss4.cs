@@ -162,11 +162,11 @@ public class NPC_Boss4 : Boss
            
         }
 
-        // The two angles are in radians and bound the range handed to autoshot. Here -2.3561945 is
-        // -3π/4, and the second angle is only 0.00001 larger, so the range is too narrow to spread
-        // and every shot leaves along one line.
-        float goc = -2.3561945f;
-        float goc2 = -2.3561845f;
+        // The two angles are in radians and bound the range handed to autoshot. The second angle
+        // is only 0.00001 larger than -3π/4, so the range is too narrow to spread and every shot
+        // leaves along one line.
+        float goc = -3 * Mathf.PI / 4;
+        float goc2 = -3 * Mathf.PI / 4 + 0.00001f;
         ban1_loop_var = CHICK.autoshot(dan1, goc, goc2, pos1);
         StartCoroutine(ban1_loop_var);
     }
@@ -199,10 +199,10 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban2_loop_var);
         }
 
-        // -0.7853982 is -π/4, widened by 0.00001 so that the shots follow one line.
-        float goc = -0.7853982f;
+        // -π/4, widened by 0.00001 so that the shots follow one line.
+        float goc = -Mathf.PI / 4;
 
-        float goc2 = -0.7853882f;
+        float goc2 = -Mathf.PI / 4 + 0.00001f;
         ban2_loop_var = CHICK.autoshot(dan2, goc, goc2, pos2);
         StartCoroutine(ban2_loop_var);
     }
@@ -232,10 +232,10 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban3_loop_var);
         }
 
-        // -1.5707964 is -π/2, with the same 0.00001 width as the other single-line patterns.
-        float goc = -1.5707964f;
+        // -π/2, with the same 0.00001 width as the other single-line patterns.
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
 
         ban3_loop_var = CHICK.autoshot(dan3, goc, goc2, pos3);
         StartCoroutine(ban3_loop_var);
@@ -267,9 +267,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban4_loop_var);
         }
 
-        // This range is not a single line. It runs from -π/10 (-0.31415927) to just above 0, which
+        // This range is not a single line. It runs from -π/10 to just above 0, which
         // is a fan about 18 degrees wide.
-        float goc = -0.31415927f;
+        float goc = -Mathf.PI / 10;
 
         float goc2 = 0.00001f;
         ban4_loop_var = CHICK.autoshot(dan4, goc, goc2, pos4);
@@ -302,7 +302,7 @@ public class NPC_Boss4 : Boss
 
         // This range runs from -π to -0.9π (-2.8274236), which is also about 18 degrees wide and
         // sits on the side opposite to pattern 4.
-        float goc = -3.1415927f;
+        float goc = -Mathf.PI;
 
         float goc2 = -2.8274236f;
         ban5_loop_var = CHICK.autoshot(dan5, goc, goc2, pos5);
@@ -333,9 +333,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban6_loop_var);
         }
 
-        float goc = -1.5707964f;
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
 
         ban6_loop_var = CHICK.autoshot(dan6, goc, goc2, pos6);
         StartCoroutine(ban6_loop_var);
@@ -367,8 +367,8 @@ public class NPC_Boss4 : Boss
         }
 
         // This uses the same angle as pattern 1 but a different bullet id and firing point.
-        float goc = -2.3561945f;
-        float goc2 = -2.3561845f;
+        float goc = -3 * Mathf.PI / 4;
+        float goc2 = -3 * Mathf.PI / 4 + 0.00001f;
         ban7_loop_var = CHICK.autoshot(dan7, goc, goc2, pos7);
         StartCoroutine(ban7_loop_var);
     }
@@ -397,9 +397,9 @@ public class NPC_Boss4 : Boss
         }
 
         // This uses the same angle as pattern 2 but a different bullet id and firing point.
-        float goc = -0.7853982f;
+        float goc = -Mathf.PI / 4;
 
-        float goc2 = -0.7853882f;
+        float goc2 = -Mathf.PI / 4 + 0.00001f;
         ban70_loop_var = CHICK.autoshot(dan70, goc, goc2, pos70);
         StartCoroutine(ban70_loop_var);
     }
@@ -429,9 +429,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban8_loop_var);
         }
 
-        float goc = -1.5707964f;
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
         ban8_loop_var = CHICK.autoshot(dan8, goc, goc2, pos8);
         StartCoroutine(ban8_loop_var);
     }
@@ -460,9 +460,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban80_loop_var);
         }
 
-        float goc = -1.5707964f;
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
         ban80_loop_var = CHICK.autoshot(dan80, goc, goc2, pos80);
         StartCoroutine(ban80_loop_var);
     }
@@ -493,8 +493,8 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban9_loop_var);
         }
 
-        float goc = -1.5707964f;
-        float goc2 = -1.5707864f;
+        float goc = -Mathf.PI / 2;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
         ban9_loop_var = CHICK.autoshot(dan9, goc, goc2, pos9);
         StartCoroutine(ban9_loop_var);
     }
@@ -522,9 +522,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban90_loop_var);
         }
 
-        float goc = -1.5707964f;
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
         ban90_loop_var = CHICK.autoshot(dan90, goc, goc2, pos90);
         StartCoroutine(ban90_loop_var);
     }
@@ -615,10 +615,10 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban11_loop_var);
         }
 
-        // -3.1415927 is -π. The second angle lies 0.00001 toward zero, so the shots follow one
-        // line, opposite to angle zero.
-        float goc = -3.1415927f;
-        float goc2 = -3.1415827f;
+        // The second angle lies 0.00001 from -π toward zero, so the shots follow one line,
+        // opposite to angle zero.
+        float goc = -Mathf.PI;
+        float goc2 = -Mathf.PI + 0.00001f;
         ban11_loop_var = CHICK.autoshot(dan11, goc, goc2, pos11);
         StartCoroutine(ban11_loop_var);
     }
@@ -646,8 +646,8 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban111_loop_var);
         }
 
-        float goc = -3.1415927f;
-        float goc2 = -3.1415827f;
+        float goc = -Mathf.PI;
+        float goc2 = -Mathf.PI + 0.00001f;
         ban111_loop_var = CHICK.autoshot(dan111, goc, goc2, pos111);
         StartCoroutine(ban111_loop_var);
     }
@@ -677,8 +677,8 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban12_loop_var);
         }
 
-        float goc = -3.1415927f;
-        float goc2 = -3.1415827f;
+        float goc = -Mathf.PI;
+        float goc2 = -Mathf.PI + 0.00001f;
         ban12_loop_var = CHICK.autoshot(dan12, goc, goc2, pos12);
         StartCoroutine(ban12_loop_var);
     }
@@ -738,8 +738,8 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban14_loop_var);
         }
 
-        float goc = -3.1415927f;
-        float goc2 = -3.1415827f;
+        float goc = -Mathf.PI;
+        float goc2 = -Mathf.PI + 0.00001f;
         ban14_loop_var = CHICK.autoshot(dan14, goc, goc2, pos14);
         StartCoroutine(ban14_loop_var);
     }
@@ -797,9 +797,9 @@ public class NPC_Boss4 : Boss
             StopCoroutine(ban16_loop_var);
         }
 
-        float goc = -1.5707964f;
+        float goc = -Mathf.PI / 2;
 
-        float goc2 = -1.5707864f;
+        float goc2 = -Mathf.PI / 2 + 0.00001f;
         ban16_loop_var = CHICK.autoshot(dan16, goc, goc2, pos16);
         StartCoroutine(ban16_loop_var);
     }

@@ -78,7 +78,7 @@ public class NPC_Boss5 : Boss
         // every Ban method dereferences CHICK, so it must be set before any pattern starts.
         if (CHICK == null)
         {
-            CHICK = this.GetComponent<Chicken>();
+            CHICK = GetComponent<Chicken>();
         }
     }
    
@@ -98,17 +98,17 @@ public class NPC_Boss5 : Boss
         // A running loop is stopped before the handle is replaced; otherwise the old coroutine
         // would keep firing with no reference left to stop it, and calling Ban1 twice would double
         // the fire.
-        if (this.ban1_loop_var != null)
+        if (ban1_loop_var != null)
         {
-            base.StopCoroutine(this.ban1_loop_var);
+            StopCoroutine(ban1_loop_var);
         }
         // Both angles are -pi/2 in radians, so this pattern has a zero-width angle range.
-        float num = -1.5707964f;
-        float num2 = -1.5707964f;
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2;
         // autoshot returns a fresh enumerator that is stored before starting, because
         // StopCoroutine needs this exact instance to end it.
-        this.ban1_loop_var = this.CHICK.autoshot(dan1, num, num2, pos1);
-        base.StartCoroutine(this.ban1_loop_var);
+        ban1_loop_var = CHICK.autoshot(dan1, start_rotation, end_rotation, pos1);
+        StartCoroutine(ban1_loop_var);
     }
     /// <summary>
     /// Safe to call before Ban1 or more than once. The handle is kept after stopping, so a later
@@ -118,9 +118,9 @@ public class NPC_Boss5 : Boss
     {
 
         Debug.Log("stop 1");
-        if (this.ban1_loop_var != null)
+        if (ban1_loop_var != null)
         {
-            base.StopCoroutine(this.ban1_loop_var);
+            StopCoroutine(ban1_loop_var);
         }
     }
     public void Ban2()
@@ -130,24 +130,24 @@ public class NPC_Boss5 : Boss
         {
             dan2 = new BulletLoadedInfos(1080, true);
         }
-        if (this.ban2_loop_var != null)
+        if (ban2_loop_var != null)
         {
-            base.StopCoroutine(this.ban2_loop_var);
+            StopCoroutine(ban2_loop_var);
         }
         // The second angle is 0.00001 larger than the first, so the two bounds differ by a tiny
         // amount while pointing in almost the same direction; keep both values when copying this
         // pattern.
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban2_loop_var = this.CHICK.autoshot(dan2, num, num2,pos2);
-        base.StartCoroutine(this.ban2_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban2_loop_var = CHICK.autoshot(dan2, start_rotation, end_rotation,pos2);
+        StartCoroutine(ban2_loop_var);
     }
     public void StopBan2()
     {
         Debug.Log("stop 2");
-        if (this.ban2_loop_var != null)
+        if (ban2_loop_var != null)
         {
-            base.StopCoroutine(this.ban2_loop_var);
+            StopCoroutine(ban2_loop_var);
         }
     }
     /// <summary>
@@ -161,22 +161,22 @@ public class NPC_Boss5 : Boss
         {
             dan20 = new BulletLoadedInfos(1080, true);
         }
-        if (this.ban20_loop_var != null)
+        if (ban20_loop_var != null)
         {
-            base.StopCoroutine(this.ban20_loop_var);
+            StopCoroutine(ban20_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban20_loop_var = this.CHICK.autoshot(dan20, num, num2, pos20);
-        base.StartCoroutine(this.ban20_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban20_loop_var = CHICK.autoshot(dan20, start_rotation, end_rotation, pos20);
+        StartCoroutine(ban20_loop_var);
     }
     public void StopBan20()
     {
         // Logs the same text as StopBan2, so the log alone cannot tell the two apart.
         Debug.Log("stop 2");
-        if (this.ban20_loop_var != null)
+        if (ban20_loop_var != null)
         {
-            base.StopCoroutine(this.ban20_loop_var);
+            StopCoroutine(ban20_loop_var);
         }
     }
     public void Ban3()
@@ -186,22 +186,22 @@ public class NPC_Boss5 : Boss
         {
             dan3 = new BulletLoadedInfos(1081, true);
         }
-        if (this.ban3_loop_var != null)
+        if (ban3_loop_var != null)
         {
-            base.StopCoroutine(this.ban3_loop_var);
+            StopCoroutine(ban3_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707964f;
-        this.ban3_loop_var = this.CHICK.autoshot(dan3, num, num2,pos3);
-        base.StartCoroutine(this.ban3_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2;
+        ban3_loop_var = CHICK.autoshot(dan3, start_rotation, end_rotation,pos3);
+        StartCoroutine(ban3_loop_var);
     }
     public void StopBan3()
     {
 
         Debug.Log("stop 3");
-        if (this.ban3_loop_var != null)
+        if (ban3_loop_var != null)
         {
-            base.StopCoroutine(this.ban3_loop_var);
+            StopCoroutine(ban3_loop_var);
         }
     }
     public void Ban4()
@@ -211,21 +211,21 @@ public class NPC_Boss5 : Boss
         {
             dan4 = new BulletLoadedInfos(1083, true);
         }
-        if (this.ban4_loop_var != null)
+        if (ban4_loop_var != null)
         {
-            base.StopCoroutine(this.ban4_loop_var);
+            StopCoroutine(ban4_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban4_loop_var = this.CHICK.autoshot(dan4, num, num2,pos4);
-        base.StartCoroutine(this.ban4_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban4_loop_var = CHICK.autoshot(dan4, start_rotation, end_rotation,pos4);
+        StartCoroutine(ban4_loop_var);
     }
     public void StopBan4()
     {
         Debug.Log("stop 4");
-        if (this.ban4_loop_var != null)
+        if (ban4_loop_var != null)
         {
-            base.StopCoroutine(this.ban4_loop_var);
+            StopCoroutine(ban4_loop_var);
         }
     }
     /// <summary>
@@ -239,21 +239,21 @@ public class NPC_Boss5 : Boss
         {
             dan5 = new BulletLoadedInfos(1091, true);
         }
-        if (this.ban5_loop_var != null)
+        if (ban5_loop_var != null)
         {
-            base.StopCoroutine(this.ban5_loop_var);
+            StopCoroutine(ban5_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban5_loop_var = this.CHICK.autoshot(dan5, num, num2,pos5);
-        base.StartCoroutine(this.ban5_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban5_loop_var = CHICK.autoshot(dan5, start_rotation, end_rotation,pos5);
+        StartCoroutine(ban5_loop_var);
     }
     public void StopBan5()
     {
         Debug.Log("stop 5");
-        if (this.ban5_loop_var != null)
+        if (ban5_loop_var != null)
         {
-            base.StopCoroutine(this.ban5_loop_var);
+            StopCoroutine(ban5_loop_var);
         }
     }
     public void Ban6()
@@ -263,21 +263,21 @@ public class NPC_Boss5 : Boss
         {
             dan6 = new BulletLoadedInfos(1091, true);
         }
-        if (this.ban6_loop_var != null)
+        if (ban6_loop_var != null)
         {
-            base.StopCoroutine(this.ban6_loop_var);
+            StopCoroutine(ban6_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707964f;
-        this.ban6_loop_var = this.CHICK.autoshot(dan6, num, num2,pos6);
-        base.StartCoroutine(this.ban6_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2;
+        ban6_loop_var = CHICK.autoshot(dan6, start_rotation, end_rotation,pos6);
+        StartCoroutine(ban6_loop_var);
     }
     public void StopBan6()
     {
         Debug.Log("stop 6");
-        if (this.ban6_loop_var != null)
+        if (ban6_loop_var != null)
         {
-            base.StopCoroutine(this.ban6_loop_var);
+            StopCoroutine(ban6_loop_var);
         }
     }
     public void Ban7()
@@ -287,21 +287,21 @@ public class NPC_Boss5 : Boss
         {
             dan7 = new BulletLoadedInfos(1094, true);
         }
-        if (this.ban7_loop_var != null)
+        if (ban7_loop_var != null)
         {
-            base.StopCoroutine(this.ban7_loop_var);
+            StopCoroutine(ban7_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban7_loop_var = this.CHICK.autoshot(dan7, num, num2,pos7);
-        base.StartCoroutine(this.ban7_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban7_loop_var = CHICK.autoshot(dan7, start_rotation, end_rotation,pos7);
+        StartCoroutine(ban7_loop_var);
     }
     public void StopBan7()
     {
         Debug.Log("stop 7");
-        if (this.ban7_loop_var != null)
+        if (ban7_loop_var != null)
         {
-            base.StopCoroutine(this.ban7_loop_var);
+            StopCoroutine(ban7_loop_var);
         }
     }
     public void Ban8()
@@ -311,21 +311,21 @@ public class NPC_Boss5 : Boss
         {
             dan8 = new BulletLoadedInfos(1094, true);
         }
-        if (this.ban8_loop_var != null)
+        if (ban8_loop_var != null)
         {
-            base.StopCoroutine(this.ban8_loop_var);
+            StopCoroutine(ban8_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban8_loop_var = this.CHICK.autoshot(dan8, num, num2,pos8);
-        base.StartCoroutine(this.ban8_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban8_loop_var = CHICK.autoshot(dan8, start_rotation, end_rotation,pos8);
+        StartCoroutine(ban8_loop_var);
     }
     public void StopBan8()
     {
         Debug.Log("stop 8");
-        if (this.ban8_loop_var != null)
+        if (ban8_loop_var != null)
         {
-            base.StopCoroutine(this.ban8_loop_var);
+            StopCoroutine(ban8_loop_var);
         }
     }
     /// <summary>
@@ -339,21 +339,21 @@ public class NPC_Boss5 : Boss
         {
             dan9 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban9_loop_var != null)
+        if (ban9_loop_var != null)
         {
-            base.StopCoroutine(this.ban9_loop_var);
+            StopCoroutine(ban9_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban9_loop_var = this.CHICK.autoshot(dan9, num, num2,pos9);
-        base.StartCoroutine(this.ban9_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban9_loop_var = CHICK.autoshot(dan9, start_rotation, end_rotation,pos9);
+        StartCoroutine(ban9_loop_var);
     }
     public void StopBan9()
     {
         Debug.Log("stop 9");
-        if (this.ban9_loop_var != null)
+        if (ban9_loop_var != null)
         {
-            base.StopCoroutine(this.ban9_loop_var);
+            StopCoroutine(ban9_loop_var);
         }
     }
     /// <summary>
@@ -366,21 +366,21 @@ public class NPC_Boss5 : Boss
         {
             dan90 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban90_loop_var != null)
+        if (ban90_loop_var != null)
         {
-            base.StopCoroutine(this.ban90_loop_var);
+            StopCoroutine(ban90_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban90_loop_var = this.CHICK.autoshot(dan90, num, num2, pos90);
-        base.StartCoroutine(this.ban90_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban90_loop_var = CHICK.autoshot(dan90, start_rotation, end_rotation, pos90);
+        StartCoroutine(ban90_loop_var);
     }
     public void StopBan90()
     {
         Debug.Log("stop 90");
-        if (this.ban90_loop_var != null)
+        if (ban90_loop_var != null)
         {
-            base.StopCoroutine(this.ban90_loop_var);
+            StopCoroutine(ban90_loop_var);
         }
     }
     public void Ban10()
@@ -390,23 +390,23 @@ public class NPC_Boss5 : Boss
         {
             dan10 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban10_loop_var != null)
+        if (ban10_loop_var != null)
         {
-            base.StopCoroutine(this.ban10_loop_var);
+            StopCoroutine(ban10_loop_var);
         }
         // Angles near zero; the 0.00001 gap keeps the two bounds distinct, as in the -pi/2
         // patterns.
-        float num = 0f;
-        float num2 = 0.00001f;
-        this.ban10_loop_var = this.CHICK.autoshot(dan10, num, num2,pos10);
-        base.StartCoroutine(this.ban10_loop_var);
+        float start_rotation = 0f;
+        float end_rotation = 0.00001f;
+        ban10_loop_var = CHICK.autoshot(dan10, start_rotation, end_rotation,pos10);
+        StartCoroutine(ban10_loop_var);
     }
     public void StopBan10()
     {
         Debug.Log("stop 10");
-        if (this.ban10_loop_var != null)
+        if (ban10_loop_var != null)
         {
-            base.StopCoroutine(this.ban10_loop_var);
+            StopCoroutine(ban10_loop_var);
         }
     }
     /// <summary>
@@ -419,21 +419,21 @@ public class NPC_Boss5 : Boss
         {
             dan100 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban100_loop_var != null)
+        if (ban100_loop_var != null)
         {
-            base.StopCoroutine(this.ban100_loop_var);
+            StopCoroutine(ban100_loop_var);
         }
-        float num = 0f;
-        float num2 = 0.00001f;
-        this.ban100_loop_var = this.CHICK.autoshot(dan100, num, num2,pos100);
-        base.StartCoroutine(this.ban100_loop_var);
+        float start_rotation = 0f;
+        float end_rotation = 0.00001f;
+        ban100_loop_var = CHICK.autoshot(dan100, start_rotation, end_rotation,pos100);
+        StartCoroutine(ban100_loop_var);
     }
     public void StopBan100()
     {
         Debug.Log("stop 100");
-        if (this.ban100_loop_var != null)
+        if (ban100_loop_var != null)
         {
-            base.StopCoroutine(this.ban100_loop_var);
+            StopCoroutine(ban100_loop_var);
         }
     }
     public void Ban11()
@@ -443,22 +443,22 @@ public class NPC_Boss5 : Boss
         {
             dan11 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban11_loop_var != null)
+        if (ban11_loop_var != null)
         {
-            base.StopCoroutine(this.ban11_loop_var);
+            StopCoroutine(ban11_loop_var);
         }
         // Angles near -pi radians, again with a 0.00001 gap between the bounds.
-        float num = -3.1415927f;
-        float num2 = -3.1415827f;
-        this.ban11_loop_var = this.CHICK.autoshot(dan11, num, num2,pos11);
-        base.StartCoroutine(this.ban11_loop_var);
+        float start_rotation = -Mathf.PI;
+        float end_rotation = -Mathf.PI + 0.00001f;
+        ban11_loop_var = CHICK.autoshot(dan11, start_rotation, end_rotation,pos11);
+        StartCoroutine(ban11_loop_var);
     }
     public void StopBan11()
     {
         Debug.Log("stop 11");
-        if (this.ban11_loop_var != null)
+        if (ban11_loop_var != null)
         {
-            base.StopCoroutine(this.ban11_loop_var);
+            StopCoroutine(ban11_loop_var);
         }
     }
     /// <summary>
@@ -471,21 +471,21 @@ public class NPC_Boss5 : Boss
         {
             dan111 = new BulletLoadedInfos(1034, true);
         }
-        if (this.ban111_loop_var != null)
+        if (ban111_loop_var != null)
         {
-            base.StopCoroutine(this.ban111_loop_var);
+            StopCoroutine(ban111_loop_var);
         }
-        float num = -3.1415927f;
-        float num2 = -3.1415827f;
-        this.ban111_loop_var = this.CHICK.autoshot(dan111, num, num2, pos111);
-        base.StartCoroutine(this.ban111_loop_var);
+        float start_rotation = -Mathf.PI;
+        float end_rotation = -Mathf.PI + 0.00001f;
+        ban111_loop_var = CHICK.autoshot(dan111, start_rotation, end_rotation, pos111);
+        StartCoroutine(ban111_loop_var);
     }
     public void StopBan111()
     {
         Debug.Log("stop 111");
-        if (this.ban111_loop_var != null)
+        if (ban111_loop_var != null)
         {
-            base.StopCoroutine(this.ban111_loop_var);
+            StopCoroutine(ban111_loop_var);
         }
     }
     public void Ban12()
@@ -495,21 +495,21 @@ public class NPC_Boss5 : Boss
         {
             dan12 = new BulletLoadedInfos(1042, true);
         }
-        if (this.ban12_loop_var != null)
+        if (ban12_loop_var != null)
         {
-            base.StopCoroutine(this.ban12_loop_var);
+            StopCoroutine(ban12_loop_var);
         }
-        float num = -3.1415927f;
-        float num2 = -3.1415827f;
-        this.ban12_loop_var = this.CHICK.autoshot(dan12, num, num2,pos12);
-        base.StartCoroutine(this.ban12_loop_var);
+        float start_rotation = -Mathf.PI;
+        float end_rotation = -Mathf.PI + 0.00001f;
+        ban12_loop_var = CHICK.autoshot(dan12, start_rotation, end_rotation,pos12);
+        StartCoroutine(ban12_loop_var);
     }
     public void StopBan12()
     {
         Debug.Log("stop 12");
-        if (this.ban12_loop_var != null)
+        if (ban12_loop_var != null)
         {
-            base.StopCoroutine(this.ban12_loop_var);
+            StopCoroutine(ban12_loop_var);
         }
     }
     /// <summary>
@@ -522,21 +522,21 @@ public class NPC_Boss5 : Boss
         {
             dan13 = new BulletLoadedInfos(1042, true);
         }
-        if (this.ban13_loop_var != null)
+        if (ban13_loop_var != null)
         {
-            base.StopCoroutine(this.ban13_loop_var);
+            StopCoroutine(ban13_loop_var);
         }
-        float num = 0f;
-        float num2 = 0.00001f;
-        this.ban13_loop_var = this.CHICK.autoshot(dan13, num, num2,pos13);
-        base.StartCoroutine(this.ban13_loop_var);
+        float start_rotation = 0f;
+        float end_rotation = 0.00001f;
+        ban13_loop_var = CHICK.autoshot(dan13, start_rotation, end_rotation,pos13);
+        StartCoroutine(ban13_loop_var);
     }
     public void StopBan13()
     {
         Debug.Log("stop 13");
-        if (this.ban13_loop_var != null)
+        if (ban13_loop_var != null)
         {
-            base.StopCoroutine(this.ban13_loop_var);
+            StopCoroutine(ban13_loop_var);
         }
     }
     public void Ban14()
@@ -546,21 +546,21 @@ public class NPC_Boss5 : Boss
         {
             dan14 = new BulletLoadedInfos(1044, true);
         }
-        if (this.ban14_loop_var != null)
+        if (ban14_loop_var != null)
         {
-            base.StopCoroutine(this.ban14_loop_var);
+            StopCoroutine(ban14_loop_var);
         }
-        float num = -3.1415927f;
-        float num2 = -3.1415827f;
-        this.ban14_loop_var = this.CHICK.autoshot(dan14,num, num2,pos14);
-        base.StartCoroutine(this.ban14_loop_var);
+        float start_rotation = -Mathf.PI;
+        float end_rotation = -Mathf.PI + 0.00001f;
+        ban14_loop_var = CHICK.autoshot(dan14,start_rotation, end_rotation,pos14);
+        StartCoroutine(ban14_loop_var);
     }
     public void StopBan14()
     {
         Debug.Log("stop 14");
-        if (this.ban14_loop_var != null)
+        if (ban14_loop_var != null)
         {
-            base.StopCoroutine(this.ban14_loop_var);
+            StopCoroutine(ban14_loop_var);
         }
     }
     /// <summary>
@@ -573,21 +573,21 @@ public class NPC_Boss5 : Boss
         {
             dan15 = new BulletLoadedInfos(1044, true);
         }
-        if (this.ban15_loop_var != null)
+        if (ban15_loop_var != null)
         {
-            base.StopCoroutine(this.ban15_loop_var);
+            StopCoroutine(ban15_loop_var);
         }
-        float num = 0f;
-        float num2 = 0.00001f;
-        this.ban15_loop_var = this.CHICK.autoshot(dan15, num, num2,pos15);
-        base.StartCoroutine(this.ban15_loop_var);
+        float start_rotation = 0f;
+        float end_rotation = 0.00001f;
+        ban15_loop_var = CHICK.autoshot(dan15, start_rotation, end_rotation,pos15);
+        StartCoroutine(ban15_loop_var);
     }
     public void StopBan15()
     {
         Debug.Log("stop 15");
-        if (this.ban15_loop_var != null)
+        if (ban15_loop_var != null)
         {
-            base.StopCoroutine(this.ban15_loop_var);
+            StopCoroutine(ban15_loop_var);
         }
     }
     public void Ban16()
@@ -597,21 +597,21 @@ public class NPC_Boss5 : Boss
         {
             dan16 = new BulletLoadedInfos(1045, true);
         }
-        if (this.ban16_loop_var != null)
+        if (ban16_loop_var != null)
         {
-            base.StopCoroutine(this.ban16_loop_var);
+            StopCoroutine(ban16_loop_var);
         }
-        float num = -1.5707964f;
-        float num2 = -1.5707864f;
-        this.ban16_loop_var = this.CHICK.autoshot(dan16, num, num2,pos16);
-        base.StartCoroutine(this.ban16_loop_var);
+        float start_rotation = -Mathf.PI / 2;
+        float end_rotation = -Mathf.PI / 2 + 0.00001f;
+        ban16_loop_var = CHICK.autoshot(dan16, start_rotation, end_rotation,pos16);
+        StartCoroutine(ban16_loop_var);
     }
     public void StopBan16()
     {
         Debug.Log("stop 16");
-        if (this.ban16_loop_var != null)
+        if (ban16_loop_var != null)
         {
-            base.StopCoroutine(this.ban16_loop_var);
+            StopCoroutine(ban16_loop_var);
         }
     }
 

@@ -138,9 +138,9 @@ if (ban1_loop_var != null) {StopCoroutine (ban1_loop_var);}
 		}
 		if (ban2_loop_var != null) {StopCoroutine (ban2_loop_var);}
 		float begin = -90*Mathf.Deg2Rad;
-		// -1.5707864 is within about 0.00001 rad of -90 degrees, so begin and end give almost the
+		// end is within about 0.00001 rad of -90 degrees, so begin and end give almost the
 		// same direction.
-		float end = -1.5707864f;
+		float end = -90*Mathf.Deg2Rad + 0.00001f;
 		ban2_loop_var = CHICK.autoshot(dan2,begin,end,pos2);
 		StartCoroutine(ban2_loop_var);
 	}
@@ -193,10 +193,10 @@ if (ban30_loop_var != null) {StopCoroutine (ban30_loop_var);}
 		dan4 = new BulletLoadedInfos(1102,true);
 		}
 		if (ban4_loop_var != null) {StopCoroutine (ban4_loop_var);}
-		// Starts at -135 degrees (about -2.356 rad) and ends at -0.785, roughly -45 degrees, a 90
+		// Starts at -135 degrees (about -2.356 rad) and ends at roughly -45 degrees, a 90
 		// degree span below the boss.
 		float begin = -135*Mathf.Deg2Rad;
-		float end = -0.7853882f;
+		float end = -45*Mathf.Deg2Rad + 0.00001f;
 		ban4_loop_var = CHICK.autoshot(dan4,begin,end,pos4);
 		StartCoroutine(ban4_loop_var);
 	}
@@ -233,9 +233,9 @@ if (ban40_loop_var != null) {StopCoroutine (ban40_loop_var);}
 		dan41 = new BulletLoadedInfos(1103,true);
 		}
 		if (ban41_loop_var != null) {StopCoroutine (ban41_loop_var);}
-		// -180 degrees is about -3.14159; the end value -3.1415827 differs by about 0.00001 rad.
+		// -180 degrees is about -3.14159; the end value differs by about 0.00001 rad.
 		float begin = -180*Mathf.Deg2Rad;
-		float end = -3.1415827f;
+		float end = -180*Mathf.Deg2Rad + 0.00001f;
 		ban41_loop_var = CHICK.autoshot(dan41,begin,end,pos41);
 		StartCoroutine(ban41_loop_var);
 	}
@@ -253,7 +253,7 @@ if (ban41_loop_var != null) {StopCoroutine (ban41_loop_var);}
 		}
 		if (ban5_loop_var != null) {StopCoroutine (ban5_loop_var);}
 		float begin = -90*Mathf.Deg2Rad;
-		float end = -1.5707864f;
+		float end = -90*Mathf.Deg2Rad + 0.00001f;
 		ban5_loop_var = CHICK.autoshot(dan5,begin,end,pos5);
 		StartCoroutine(ban5_loop_var);
 	}
@@ -309,7 +309,7 @@ if (ban60_loop_var != null) {StopCoroutine (ban60_loop_var);}
 		}
 		if (ban7_loop_var != null) {StopCoroutine (ban7_loop_var);}
 		float begin = -45*Mathf.Deg2Rad;
-		float end = -0.7853882f;
+		float end = -45*Mathf.Deg2Rad + 0.00001f;
 		ban7_loop_var = CHICK.autoshot(dan7,begin,end,pos7);
 		StartCoroutine(ban7_loop_var);
 	}
@@ -327,7 +327,7 @@ if (ban7_loop_var != null) {StopCoroutine (ban7_loop_var);}
 		}
 		if (ban70_loop_var != null) {StopCoroutine (ban70_loop_var);}
 		float begin = -45*Mathf.Deg2Rad;
-		float end = -0.7853882f;
+		float end = -45*Mathf.Deg2Rad + 0.00001f;
 		ban70_loop_var = CHICK.autoshot(dan70,begin,end,pos70);
 		StartCoroutine(ban70_loop_var);
 	}
@@ -345,7 +345,7 @@ if (ban70_loop_var != null) {StopCoroutine (ban70_loop_var);}
 		}
 		if (ban8_loop_var != null) {StopCoroutine (ban8_loop_var);}
 		float begin = -135*Mathf.Deg2Rad;
-		float end = -0.7853882f;
+		float end = -45*Mathf.Deg2Rad + 0.00001f;
 		ban8_loop_var = CHICK.autoshot(dan8,begin,end,pos8);
 		StartCoroutine(ban8_loop_var);
 	}
@@ -363,7 +363,7 @@ if (ban8_loop_var != null) {StopCoroutine (ban8_loop_var);}
 		}
 		if (ban9_loop_var != null) {StopCoroutine (ban9_loop_var);}
 		float begin = -90*Mathf.Deg2Rad;
-		float end = -1.5707864f;
+		float end = -90*Mathf.Deg2Rad + 0.00001f;
 		ban9_loop_var = CHICK.autoshot(dan9,begin,end,pos9);
 		StartCoroutine(ban9_loop_var);
 	}
@@ -381,7 +381,7 @@ if (ban9_loop_var != null) {StopCoroutine (ban9_loop_var);}
 		}
 		if (ban90_loop_var != null) {StopCoroutine (ban90_loop_var);}
 		float begin = -90*Mathf.Deg2Rad;
-		float end = -1.5707864f;
+		float end = -90*Mathf.Deg2Rad + 0.00001f;
 		ban90_loop_var = CHICK.autoshot(dan90,begin,end,pos90);
 		StartCoroutine(ban90_loop_var);
 	}
@@ -435,7 +435,7 @@ if (ban100_loop_var != null) {StopCoroutine (ban100_loop_var);}
 		}
 		if (ban11_loop_var != null) {StopCoroutine (ban11_loop_var);}
 		float begin = -180*Mathf.Deg2Rad;
-		float end = -3.1415827f;
+		float end = -180*Mathf.Deg2Rad + 0.00001f;
 		ban11_loop_var = CHICK.autoshot(dan11,begin,end,pos11);
 		StartCoroutine(ban11_loop_var);
 	}
@@ -453,7 +453,7 @@ if (ban11_loop_var != null) {StopCoroutine (ban11_loop_var);}
 		}
 		if (ban111_loop_var != null) {StopCoroutine (ban111_loop_var);}
 		float begin = -180*Mathf.Deg2Rad;
-		float end = -3.1415827f;
+		float end = -180*Mathf.Deg2Rad + 0.00001f;
 		ban111_loop_var = CHICK.autoshot(dan111,begin,end,pos111);
 		StartCoroutine(ban111_loop_var);
 	}
@@ -471,7 +471,7 @@ if (ban111_loop_var != null) {StopCoroutine (ban111_loop_var);}
 		}
 		if (ban12_loop_var != null) {StopCoroutine (ban12_loop_var);}
 		float begin = -180*Mathf.Deg2Rad;
-		float end = -3.1415827f;
+		float end = -180*Mathf.Deg2Rad + 0.00001f;
 		ban12_loop_var = CHICK.autoshot(dan12,begin,end,pos12);
 		StartCoroutine(ban12_loop_var);
 	}
@@ -507,7 +507,7 @@ if (ban13_loop_var != null) {StopCoroutine (ban13_loop_var);}
 		}
 		if (ban14_loop_var != null) {StopCoroutine (ban14_loop_var);}
 		float begin = -180*Mathf.Deg2Rad;
-		float end = -3.1415827f;
+		float end = -180*Mathf.Deg2Rad + 0.00001f;
 		ban14_loop_var = CHICK.autoshot(dan14,begin,end,pos14);
 		StartCoroutine(ban14_loop_var);
 	}
@@ -544,7 +544,7 @@ if (ban15_loop_var != null) {StopCoroutine (ban15_loop_var);}
 		}
 		if (ban16_loop_var != null) {StopCoroutine (ban16_loop_var);}
 		float begin = -90*Mathf.Deg2Rad;
-		float end = -1.5707864f;
+		float end = -90*Mathf.Deg2Rad + 0.00001f;
 		ban16_loop_var = CHICK.autoshot(dan16,begin,end,pos16);
 		StartCoroutine(ban16_loop_var);
 	}

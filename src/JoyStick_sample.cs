@@ -16,7 +16,7 @@ public class JoyStick_sample : MonoBehaviour
 		// Refreshed every frame so the three labels follow the live joystick output.
 		t0.text = "Vector: " + TJoyStick.OUTPUT_POS;
 		t1.text = "4 WAY : " + TJoyStick.Get4Way ();
-		this.t2.text = "8 WAY : " + TJoyStick.Get8Way ();
+		t2.text = "8 WAY : " + TJoyStick.Get8Way ();
     }
 
 

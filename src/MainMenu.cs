@@ -83,7 +83,7 @@ public class MainMenu : MonoBehaviour {
     }
     public void ClickMore()
     {
-        Application.OpenURL("http://alnelin.vn");
+        Application.OpenURL(TI.URL_ALNELIN);
     }
 
 

@@ -30,12 +30,12 @@ public class PlaneCopy : MonoBehaviour
     /// </summary>
     public void ForceClearAll()
     {
-        Transform[] lstunkn = GetComponentsInChildren<Transform>();
-        foreach (Transform unk in lstunkn)
+        Transform[] children = GetComponentsInChildren<Transform>();
+        foreach (Transform child in children)
         {
-            if (unk != transform && unk != null)
+            if (child != transform && child != null)
             {
-                Destroy(unk.gameObject);
+                Destroy(child.gameObject);
             }
         }
     }

@@ -65,13 +65,13 @@ public class Satellite : MonoBehaviour
 	IEnumerator Shot (BulletLoadedInfos bulletinfo)
 	{
 		GameSoundEffect.I.PlayEffect(bulletinfo.MY_BULET.fx_shoot, 0f);
-		for(int O = 0;O< bulletinfo.BULLETLOADED.Count;O++)
+		for(int j = 0;j< bulletinfo.BULLETLOADED.Count;j++)
 		{
-			BulletLoadedInfo currentbulletloaded = bulletinfo.BULLETLOADED[O];
+			BulletLoadedInfo currentbulletloaded = bulletinfo.BULLETLOADED[j];
 			yield return new WaitForSeconds(currentbulletloaded.delay);
 			for(int k = 0;k<currentbulletloaded.MY_BULET.num_bullet;k++)
 			{
-				Bullet a = BulletManager.I.AddBullet( transform.localPosition, Vector3.up, currentbulletloaded.goc[k],currentbulletloaded.distance_y[k],true,
+				BulletManager.I.AddBullet( transform.localPosition, Vector3.up, currentbulletloaded.goc[k],currentbulletloaded.distance_y[k],true,
 					currentbulletloaded.MY_BULET,null, currentbulletloaded.my_bullet_object,true, 1f);
 			}
 		}

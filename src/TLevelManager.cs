@@ -311,7 +311,6 @@ public class TLevelManager : MonoBehaviour
             if (stars > int.Parse(str.STR[level_index].ToString()))
             {
                 //set stars
-                string s = str.STR;
                 char[] stringArray = str.STR.ToCharArray();
                 // Adding 48 gives the ASCII digit, e.g. 3 becomes '3', which int.Parse reads back.
                 stringArray[level_index] = (char)(stars + 48);

@@ -20,7 +20,7 @@ public class st_upgradeviewTable
 			if (_instance == null)
 			{
 				_instance = new st_upgradeviewTable();
-				(_instance as st_upgradeviewTable).load();
+				_instance.load();
 			}
 			return _instance;
 		}
